@@ -1,0 +1,700 @@
+namespace BingoHost
+{
+    using Microsoft.VisualBasic;
+    using Microsoft.VisualBasic.CompilerServices;
+    using System;
+    using System.Data;
+    using System.Drawing;
+    using System.IO;
+    using System.Runtime.CompilerServices;
+    using System.Windows.Forms;
+
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// Announces the Pot game rules one line at a time, waiting interval milliseconds after
+        /// each line starts. The waits spin on the UI thread, so the form does not respond until
+        /// all lines are sent.
+        /// </summary>
+        private object AskForRegsPOTmode()
+        {
+            this._potStartTime = DateAndTime.Now;
+            object objectValue = null;
+            TimeSpan span;
+            string text1 = "*** Starting New Game ***";
+            this.DapiSpeak(ref text1, 0x1388);
+            do
+            {
+                this._potNow = DateAndTime.Now;
+                span = this._potNow.Subtract(this._potStartTime);
+            }
+            while (!(span.TotalMilliseconds >= this.interval));
+            this._potStartTime = DateAndTime.Now;
+            text1 = "Your Host is '" + this.HostName + "' and the game is Pot Bingo";
+            this.DapiSpeak(ref text1, 0x1388);
+            do
+            {
+                this._potNow = DateAndTime.Now;
+                span = this._potNow.Subtract(this._potStartTime);
+            }
+            while (!(span.TotalMilliseconds >= this.interval));
+            this._potStartTime = DateAndTime.Now;
+            // Full costs two bets plus the jackpot share, and Half costs one bet plus the share.
+            // Example: a bet of 10 and a share of 2 give 22t Full and 12t Half.
+            text1 = "Bets are " + Conversions.ToString((this.NUD_PotBetAmount.Value * 2) + this.NUD_PotJPpercard.Value) + "t for Full or " + Conversions.ToString(this.NUD_PotBetAmount.Value + this.NUD_PotJPpercard.Value) + "t for Half";
+            this.DapiSpeak(ref text1, 0x1388);
+            do
+            {
+                this._potNow = DateAndTime.Now;
+                span = this._potNow.Subtract(this._potStartTime);
+            }
+            while (!(span.TotalMilliseconds >= this.interval));
+            this._potStartTime = DateAndTime.Now;
+            text1 = Conversions.ToString(this.NUD_PotJPpercard.Value) + "t going into the Jackpot";
+            this.DapiSpeak(ref text1, 0x1388);
+            do
+            {
+                this._potNow = DateAndTime.Now;
+                span = this._potNow.Subtract(this._potStartTime);
+            }
+            while (!(span.TotalMilliseconds >= this.interval));
+            this._potStartTime = DateAndTime.Now;
+            text1 = "There is a " + Conversions.ToString(this.NUD_PotMaxCards.Value) + " Card Limit";
+            this.DapiSpeak(ref text1, 0x1388);
+            do
+            {
+                this._potNow = DateAndTime.Now;
+                span = this._potNow.Subtract(this._potStartTime);
+            }
+            while (!(span.TotalMilliseconds >= this.interval));
+            return RuntimeHelpers.GetObjectValue(objectValue);
+        }
+
+        /// <summary>
+        /// Announces the Odds game rules in the same timed way as the Pot mode. The odds line is
+        /// added only once players are registered.
+        /// </summary>
+        private object AskForRegsOddsmode()
+        {
+            this._oddsStartTime = DateAndTime.Now;
+            object objectValue = null;
+            TimeSpan span;
+            string text1 = "*** Starting New Game ***";
+            this.DapiSpeak(ref text1, 0x1388);
+            do
+            {
+                this._oddsNow = DateAndTime.Now;
+                span = this._oddsNow.Subtract(this._oddsStartTime);
+            }
+            while (!(span.TotalMilliseconds >= this.interval));
+            this._oddsStartTime = DateAndTime.Now;
+            text1 = "Your Host is '" + this.HostName + "' and the game is Odds Bingo";
+            this.DapiSpeak(ref text1, 0x1388);
+            do
+            {
+                this._oddsNow = DateAndTime.Now;
+                span = this._oddsNow.Subtract(this._oddsStartTime);
+            }
+            while (!(span.TotalMilliseconds >= this.interval));
+            this._oddsStartTime = DateAndTime.Now;
+            // Both limits include the jackpot share. Example: min 5, max 50 and share 2 give 7t
+            // and 52t.
+            text1 = "Min Bets are " + Conversions.ToString(this.NUD_OddsMinBet.Value + this.NUD_OddsJPPerCard.Value) + "t / Max bets are " + Conversions.ToString(this.NUD_OddsMaxBet.Value + this.NUD_OddsJPPerCard.Value) + "t";
+            this.DapiSpeak(ref text1, 0x1388);
+            do
+            {
+                this._oddsNow = DateAndTime.Now;
+                span = this._oddsNow.Subtract(this._oddsStartTime);
+            }
+            while (!(span.TotalMilliseconds >= this.interval));
+            this._oddsStartTime = DateAndTime.Now;
+            text1 = Conversions.ToString(this.NUD_OddsJPPerCard.Value) + "t going into the Jackpot";
+            this.DapiSpeak(ref text1, 0x1388);
+            do
+            {
+                this._oddsNow = DateAndTime.Now;
+                span = this._oddsNow.Subtract(this._oddsStartTime);
+            }
+            while (!(span.TotalMilliseconds >= this.interval));
+            this._oddsStartTime = DateAndTime.Now;
+            text1 = "There is a " + Conversions.ToString(this.NUD_OddsMaxCards.Value) + " Card Limit";
+            this.DapiSpeak(ref text1, 0x1388);
+            do
+            {
+                this._oddsNow = DateAndTime.Now;
+                span = this._oddsNow.Subtract(this._oddsStartTime);
+            }
+            while (!(span.TotalMilliseconds >= this.interval));
+            if (this.LB_Players.Items.Count != 0)
+            {
+                this._oddsStartTime = DateAndTime.Now;
+                // Odds are the player count minus one, capped at MaxOdds minus one when MaxOdds is
+                // above zero. Example: 8 players with MaxOdds 5 give "4 to 1", and 8 players with
+                // MaxOdds 0 give "7 to 1".
+                if ((new decimal(this.LB_Players.Items.Count) > this.NUD_MaxOdds.Value) && (this.NUD_MaxOdds.Value > decimal.Zero))
+                {
+                    text1 = "Odds are at Maximum of " + Conversions.ToString(this.NUD_MaxOdds.Value - decimal.One) + " to 1";
+                    this.DapiSpeak(ref text1, 0x1388);
+                }
+                else
+                {
+                    text1 = "Odds are currently " + Conversions.ToString(this.LB_Players.Items.Count - 1) + " to 1";
+                    this.DapiSpeak(ref text1, 0x1388);
+                }
+                do
+                {
+                    this._oddsNow = DateAndTime.Now;
+                    span = this._oddsNow.Subtract(this._oddsStartTime);
+                }
+                while (!(span.TotalMilliseconds >= this.interval));
+            }
+            return RuntimeHelpers.GetObjectValue(objectValue);
+        }
+
+        /// <summary>
+        /// Checks a card given as 50 digits, read as 25 two-digit numbers. It returns the card
+        /// string when valid and 0 otherwise, so callers must test the length of the result, not
+        /// its type.
+        /// </summary>
+        private object ValidBingoCard(string Card)
+        {
+            object objectValue = null;
+            if (Card.Length == 50)
+            {
+                int index = 0;
+                // Slot 0 is never written and stays 0, so the 25 numbers go in slots 1 to 25. A
+                // "00" in the card matches that slot and is rejected as a duplicate.
+                int[] numArray = new int[0x1a];
+                do
+                {
+                    int number = Conversions.ToInteger(Strings.Mid(Card, (index * 2) + 1, 2));
+                    // Any number already seen makes the whole card invalid. The free spot can
+                    // appear only once, because it is stored like any other number.
+                    if (Array.IndexOf(numArray, number) != -1)
+                    {
+                        return 0;
+                    }
+                    numArray[index + 1] = number;
+                    index++;
+                }
+                while (index <= 0x18);
+                for (index = 0; index <= 4; index++)
+                {
+                    for (int num3 = 1; num3 <= 5; num3++)
+                    {
+                        // Each run of five consecutive numbers must fall in its own band of 15.
+                        // Group 0 takes 1-15, group 2 takes 31-45, group 4 takes 61-75. Example:
+                        // for index 2, num3 3, position is 13.
+                        int position = num3 + (index * 5);
+                        int value = numArray[position];
+                        // Position 13 is the centre square and is exempt from its band, so it can
+                        // hold the free-spot value.
+                        if (((value < (index * 15) + 1) || (value > (index + 1) * 15)) && (position != 13))
+                        {
+                            return 0;
+                        }
+                    }
+                }
+                objectValue = Card;
+            }
+            else
+            {
+                objectValue = 0;
+            }
+            return RuntimeHelpers.GetObjectValue(objectValue);
+        }
+
+        private void Button_GetRegs_Click(object eventSender, EventArgs eventArgs)
+        {
+            // The form is disabled during the blocking scan so that clicks cannot start a second
+            // scan.
+            this.Enabled = false;
+            this.GetRegs();
+            this.Enabled = true;
+        }
+
+        /// <summary>
+        /// Reads the chat text and registers each new valid card sent by private message after the
+        /// host's most recent marker line. It ends by refreshing the player list.
+        /// </summary>
+        private object GetRegs()
+        {
+            int startIndex = 0;
+            this.RTB_Temp.Clear();
+            TimeSpan span;
+            object objectValue = null;
+            // 32678 characters of padding serve as the receive buffer, and its length is passed as
+            // the capacity to DapiGetText.
+            object obj2 = new string('\0', 32678);
+            if (!this.DapiIsVZThere())
+            {
+                Interaction.MsgBox("VZones is not running", MsgBoxStyle.OkOnly, null);
+            }
+            else
+            {
+                string buffer = Conversions.ToString(obj2);
+                this.RTB_Temp.Text = this.DapiGetText(ref buffer, Strings.Len(RuntimeHelpers.GetObjectValue(obj2)), 0x1388);
+                // Finds the last occurrence of the host marker so that only registrations sent
+                // after it are read. When there is none, scanning starts at the first character.
+                int num2 = Strings.InStr(1, this.RTB_Temp.Text, this.HostName + ": " + this.HosterName, CompareMethod.Binary);
+                if (num2 > 0)
+                {
+                    int num3 = 1;
+                    while (num3 > 0)
+                    {
+                        num3 = Strings.InStr(num2 + 1, this.RTB_Temp.Text, this.HostName + ": " + this.HosterName, CompareMethod.Binary);
+                        if (num3 > 0)
+                        {
+                            num2 = num3;
+                        }
+                    }
+                }
+                else
+                {
+                    num2 = 1;
+                }
+                // "99" is used as the hint that a line holds a card, because the free spot is sent
+                // as 99. Each hit is traced back to the start of its line.
+                int num4 = Strings.InStr(num2, this.RTB_Temp.Text, "99", CompareMethod.Binary);
+                while (num4 > 0)
+                {
+                    // Walks newline positions forward until passing the hit. startIndex ends on
+                    // the newline that begins the hit's line.
+                    while ((num2 > 0) & (num2 < num4))
+                    {
+                        startIndex = num2;
+                        num2 = Strings.InStr(num2 + 1, this.RTB_Temp.Text, "\n", CompareMethod.Binary);
+                    }
+                    num4 = Strings.InStr(startIndex, this.RTB_Temp.Text, ": ", CompareMethod.Binary);
+                    // The sender part runs from the line start up to the first ": ". Its first
+                    // character is the line break, which is why the prefix check starts at
+                    // character 2.
+                    string text1 = Strings.Mid(this.RTB_Temp.Text, startIndex, num4 - startIndex);
+                    if (text1.Length > 9)
+                    {
+                        if (Operators.CompareString(Strings.Mid(text1, 2, 9), "ESP from ", false) == 0)
+                        {
+                            text1 = Strings.Mid(text1, 11);
+                            // A player who was told their cards were deleted after this line is
+                            // skipped, so that a stale registration is not re-added.
+                            if (Strings.InStr(startIndex, this.RTB_Temp.Text, text1 + " Your cards have been deleted, Please Rereg", CompareMethod.Binary) == 0)
+                            {
+                                startIndex = Strings.InStr(startIndex + 1, this.RTB_Temp.Text, "\n", CompareMethod.Binary);
+                                // Non-digits are stripped before validation, so separators typed
+                                // between numbers do not matter.
+                                string str = Conversions.ToString(this.ValidBingoCard(Conversions.ToString(this.MakeNumber(Strings.Mid(this.RTB_Temp.Text, num4, startIndex - num4)))));
+                                if (str.Length == 50)
+                                {
+                                    num4 = Array.IndexOf(this.PlayerName, text1);
+                                    if (num4 > -1)
+                                    {
+                                        startIndex = 0;
+                                        // Searches every entry for this player and stops at the
+                                        // first one holding the same card. This way a re-sent card
+                                        // is not registered twice, while a different card from the
+                                        // same player is added.
+                                        while ((num4 > -1) & (startIndex == 0))
+                                        {
+                                            if (ObjectType.ObjTst(this.PlayerCards.GetValue(num4), str, false) == 0)
+                                            {
+                                                startIndex = 1;
+                                            }
+                                            // Stops at the last array slot, since IndexOf cannot
+                                            // take a start index past the end.
+                                            if (num4 != (this.PlayerName.Length - 1))
+                                            {
+                                                num4 = Array.IndexOf(this.PlayerName, text1, num4 + 1);
+                                            }
+                                            else
+                                            {
+                                                num4 = -1;
+                                            }
+                                        }
+                                        if (startIndex != 1)
+                                        {
+                                            if (this.MI_RegConfirm.Checked)
+                                            {
+                                                this._startTime = DateAndTime.Now;
+                                                string text2 = "Your registration has been received";
+                                                this.DapiESP(ref text1, ref text2, 0x1388);
+                                                do
+                                                {
+                                                    this._now = DateAndTime.Now;
+                                                    span = this._now.Subtract(this._startTime);
+                                                }
+                                                while (!(span.TotalMilliseconds >= this.interval));
+                                            }
+                                            // New cards take the first empty slot in PlayerName,
+                                            // so the name and card arrays must stay index-aligned.
+                                            num4 = Array.IndexOf(this.PlayerName, null);
+                                            this.PlayerName.SetValue(text1, num4);
+                                            this.PlayerCards.SetValue(str, num4);
+                                            // Any new registration disables starting the numbers
+                                            // until the host acts again.
+                                            this.Button_StartNumbers.Enabled = false;
+                                        }
+                                    }
+                                    else
+                                    {
+                                        if (this.MI_RegConfirm.Checked)
+                                        {
+                                            this._startTime = DateAndTime.Now;
+                                            string text3 = "Your registration has been received";
+                                            this.DapiESP(ref text1, ref text3, 0x1388);
+                                            do
+                                            {
+                                                this._now = DateAndTime.Now;
+                                                span = this._now.Subtract(this._startTime);
+                                            }
+                                            while (!(span.TotalMilliseconds >= this.interval));
+                                        }
+                                        num4 = Array.IndexOf(this.PlayerName, null);
+                                        this.PlayerName.SetValue(text1, num4);
+                                        this.PlayerCards.SetValue(str, num4);
+                                        this.Button_StartNumbers.Enabled = false;
+                                    }
+                                }
+                            }
+                        }
+                    }
+                    num4 = Strings.InStr(num2, this.RTB_Temp.Text, "99", CompareMethod.Binary);
+                }
+            }
+            this.RefreshPlayers();
+            return RuntimeHelpers.GetObjectValue(objectValue);
+        }
+
+        /// <summary>
+        /// Keeps only the ASCII digits 0-9. For example, "12 34-5" gives "12345". It returns the
+        /// integer 0 instead of an empty string when no digits are found.
+        /// </summary>
+        private object MakeNumber(string code)
+        {
+            int num;
+            string text = null;
+            for (num = 1; num < (code.Length + 1); num++)
+            {
+                int num2 = Strings.Asc(Strings.Mid(code, num, 1));
+                if ((47 < num2) && (num2 < 0x3a))
+                {
+                    text = text + Strings.Mid(code, num, 1);
+                }
+            }
+            if (Operators.CompareString(text, "", false) == 0)
+            {
+                return 0;
+            }
+            return text;
+        }
+
+        private void LB_Players_SelectedIndexChanged(object eventSender, EventArgs eventArgs)
+        {
+            this.GB_PlayerCard.BringToFront();
+            this.GB_PlayerCard.Text = Conversions.ToString(this.LB_Players.SelectedItem);
+            // Offsets the selected list index by the array slot of the first listed player. This
+            // relies on the list showing players in the same order as the consecutive slots of
+            // PlayerName.
+            int index = Array.IndexOf(this.PlayerName, RuntimeHelpers.GetObjectValue(this.LB_Players.Items[0]));
+            string card = Conversions.ToString(this.PlayerCards.GetValue(this.LB_Players.SelectedIndex + index));
+            index = 0;
+            do
+            {
+                int number = Conversions.ToInteger(Strings.Mid(card, (index * 2) + 1, 2));
+                Control label = (Control)this.PlayerLabelArray[index + 1];
+                // 99 marks the free spot. It is shown blank and red, so it counts as already
+                // covered.
+                if (number != 0x63)
+                {
+                    label.Text = Conversions.ToString(number);
+                    this.ToolTip2.SetToolTip(label, number.ToString());
+                    // Called numbers turn yellow. Any colour other than white counts as covered in
+                    // MakeRed.
+                    if (this.LB_CalledNumbers.Items.IndexOf(number) > -1)
+                    {
+                        label.BackColor = Color.Yellow;
+                    }
+                    else
+                    {
+                        label.BackColor = Color.White;
+                    }
+                }
+                else
+                {
+                    label.Text = "";
+                    label.BackColor = Color.Red;
+                    this.ToolTip2.SetToolTip(label, "Free Spot");
+                }
+                index++;
+            }
+            while (index <= 0x18);
+            // Must run after every label has been coloured, because lines are found from the
+            // colours just set.
+            this.MakeRed();
+        }
+
+        /// <summary>
+        /// Turns each complete line red: five rows, five columns and two diagonals. A cell counts
+        /// as covered when its colour is anything but white. Labels are numbered 1 to 25, row by
+        /// row.
+        /// </summary>
+        private object MakeRed()
+        {
+            int num = 1;
+            object objectValue = null;
+            do
+            {
+                // Rows start at labels 1, 6, 11, 16 and 21.
+                bool flag = (Operators.CompareString(((Control)this.PlayerLabelArray[num]).BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 1]).BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 2]).BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 3]).BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 4]).BackColor.ToString(), "Color [White]", false) != 0);
+                if (flag)
+                {
+                    ((Control)this.PlayerLabelArray[num]).BackColor = Color.Red;
+                    ((Control)this.PlayerLabelArray[num + 1]).BackColor = Color.Red;
+                    ((Control)this.PlayerLabelArray[num + 2]).BackColor = Color.Red;
+                    ((Control)this.PlayerLabelArray[num + 3]).BackColor = Color.Red;
+                    ((Control)this.PlayerLabelArray[num + 4]).BackColor = Color.Red;
+                }
+                num += 5;
+            }
+            while (num <= 0x15);
+            num = 1;
+            do
+            {
+                // Columns start at labels 1 to 5 and step by 5.
+                bool flag2 = (Operators.CompareString(((Control)this.PlayerLabelArray[num]).BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 5]).BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 10]).BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 15]).BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 20]).BackColor.ToString(), "Color [White]", false) != 0);
+                if (flag2)
+                {
+                    ((Control)this.PlayerLabelArray[num]).BackColor = Color.Red;
+                    ((Control)this.PlayerLabelArray[num + 5]).BackColor = Color.Red;
+                    ((Control)this.PlayerLabelArray[num + 10]).BackColor = Color.Red;
+                    ((Control)this.PlayerLabelArray[num + 15]).BackColor = Color.Red;
+                    ((Control)this.PlayerLabelArray[num + 20]).BackColor = Color.Red;
+                }
+                num++;
+            }
+            while (num <= 5);
+            num = 1;
+            // Diagonal through labels 1, 7, 13, 19 and 25.
+            bool flag3 = (Operators.CompareString(((Control)this.PlayerLabelArray[num]).BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 6]).BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 12]).BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 0x12]).BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 0x18]).BackColor.ToString(), "Color [White]", false) != 0);
+            if (flag3)
+            {
+                ((Control)this.PlayerLabelArray[num]).BackColor = Color.Red;
+                ((Control)this.PlayerLabelArray[num + 6]).BackColor = Color.Red;
+                ((Control)this.PlayerLabelArray[num + 12]).BackColor = Color.Red;
+                ((Control)this.PlayerLabelArray[num + 0x12]).BackColor = Color.Red;
+                ((Control)this.PlayerLabelArray[num + 0x18]).BackColor = Color.Red;
+            }
+            num = 5;
+            // Diagonal through labels 5, 9, 13, 17 and 21.
+            bool flag4 = (Operators.CompareString(((Control)this.PlayerLabelArray[num]).BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 4]).BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 8]).BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 12]).BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 0x10]).BackColor.ToString(), "Color [White]", false) != 0);
+            if (flag4)
+            {
+                ((Control)this.PlayerLabelArray[num]).BackColor = Color.Red;
+                ((Control)this.PlayerLabelArray[num + 4]).BackColor = Color.Red;
+                ((Control)this.PlayerLabelArray[num + 8]).BackColor = Color.Red;
+                ((Control)this.PlayerLabelArray[num + 12]).BackColor = Color.Red;
+                ((Control)this.PlayerLabelArray[num + 0x10]).BackColor = Color.Red;
+            }
+            return RuntimeHelpers.GetObjectValue(objectValue);
+        }
+
+        private void Button_ExitMacro_Click(object eventSender, EventArgs eventArgs)
+        {
+            this.GB_MacroEdit.Enabled = false;
+            this.GB_MacroEdit.Visible = false;
+            this.GB_MacroEdit.SendToBack();
+        }
+
+        /// <summary>
+        /// Speaks a macro line by line, waiting interval milliseconds between lines. Empty lines
+        /// are skipped.
+        /// </summary>
+        private object SayMacro(int MacroNo)
+        {
+            string str;
+            TimeSpan span;
+            object objectValue = null;
+            if (ObjectType.ObjTst(this.MacroArray.GetValue(MacroNo), null, false) != 0)
+            {
+                str = Conversions.ToString(this.MacroArray.GetValue(MacroNo));
+                if (!this.DapiIsVZThere())
+                {
+                    Interaction.MsgBox("VZones is not running", MsgBoxStyle.OkOnly, null);
+                }
+                else
+                {
+                    int index = 1;
+                    // Seeded above zero so that the loop runs at least once.
+                    int num3 = 2;
+                    while ((index < (str.Length + 1)) & (num3 > 0))
+                    {
+                        num3 = Strings.InStr(index, str, "\n", CompareMethod.Binary);
+                        // When a macro starts with a quote, its first line is not spoken. That
+                        // line only serves as its label, as in ToolTipText.
+                        if ((index != 1) | (Operators.CompareString(Strings.Mid(str, 1, 1), "\"", false) != 0))
+                        {
+                            if (num3 > 0)
+                            {
+                                if ((num3 - index) > 0)
+                                {
+                                    this._macroStartTime = DateAndTime.Now;
+                                    string text1 = Strings.Mid(str, index, num3 - index);
+                                    this.DapiSpeak(ref text1, 0x7530);
+                                    do
+                                    {
+                                        this._macroNow = DateAndTime.Now;
+                                        span = this._macroNow.Subtract(this._macroStartTime);
+                                    }
+                                    while (!(span.TotalMilliseconds >= this.interval));
+                                }
+                            }
+                            else if (Operators.CompareString(Strings.Mid(str, index, 1), "\n", false) != 0)
+                            {
+                                this._macroStartTime = DateAndTime.Now;
+                                string text2 = Strings.Mid(str, index);
+                                this.DapiSpeak(ref text2, 0x7530);
+                                do
+                                {
+                                    this._macroNow = DateAndTime.Now;
+                                    span = this._macroNow.Subtract(this._macroStartTime);
+                                }
+                                while (!(span.TotalMilliseconds >= this.interval));
+                            }
+                        }
+                        // When no newline remains, num3 is 0, which resets index to 1. The loop
+                        // then ends because num3 is 0.
+                        index = num3 + 1;
+                    }
+                }
+            }
+            else
+            {
+                Interaction.MsgBox("No Macro to Say", MsgBoxStyle.OkOnly, null);
+            }
+            return RuntimeHelpers.GetObjectValue(objectValue);
+        }
+
+        private object SaveMacrostofile(string filename)
+        {
+            int num = 0;
+            string str = "0";
+            string str2 = null;
+            while (num < this.MacroArray.Length)
+            {
+                str2 = str2 + "@~@" + str + "@~@";
+                if (ObjectType.ObjTst(this.MacroArray.GetValue(num), null, false) != 0)
+                {
+                    str2 = Conversions.ToString(ObjectType.AddObj(str2, this.MacroArray.GetValue(num)));
+                }
+                else
+                {
+                    str2 = str2 + "Macro " + str;
+                }
+                num++;
+                str = Conversions.ToString(num);
+            }
+            str = Conversions.ToString(num);
+            str2 = str2 + "@~@" + str + "@~@";
+            FileStream stream = new FileStream(filename, FileMode.Create);
+            object objectValue = null;
+            StreamWriter writer = new StreamWriter(stream);
+            writer.WriteLine(str2.ToString());
+            writer.Close();
+            stream.Close();
+            return RuntimeHelpers.GetObjectValue(objectValue);
+        }
+
+        /// <summary>
+        /// Reads the format written by SaveMacrostofile. Each macro is the text between marker n
+        /// and marker n+1.
+        /// </summary>
+        private object LoadMacrosFromfile(string filename)
+        {
+            int index = 0;
+            string str = "1";
+            int num3 = 1;
+            FileStream stream = new FileStream(filename, FileMode.Open);
+            StreamReader reader = new StreamReader(stream);
+            string macrostring = reader.ReadToEnd();
+            reader.Close();
+            stream.Close();
+            string marker = "@~@" + str + "@~@";
+            int num4 = Strings.InStr(num3, macrostring, marker, CompareMethod.Binary);
+            int length = marker.Length;
+            while (index < this.MacroArray.Length)
+            {
+                // Skips the marker that num3 points at, using its length. Example: at num3
+                // pointing to "@~@9@~@" (7 characters), the text starts 7 characters on, even
+                // though the next marker "@~@10@~@" has 8.
+                this.MacroArray.SetValue(Strings.Mid(macrostring, num3 + length, (num4 - num3) - length), index);
+                index++;
+                str = Conversions.ToString(index + 1);
+                // The length is taken before the marker is replaced, so it always matches the
+                // marker now at num3.
+                length = marker.Length;
+                marker = "@~@" + str + "@~@";
+                num3 = num4;
+                num4 = Strings.InStr(num3, macrostring, marker, CompareMethod.Binary);
+            }
+            this.NUD_Macro.Value = decimal.One;
+            // The editor opens on slot 1, not slot 0.
+            this.RTB_Macro.Text = Conversions.ToString(this.MacroArray.GetValue(1));
+            this.GB_MacroEdit.Text = "Macro 1";
+            this.SetMacroToolTips();
+            return RuntimeHelpers.GetObjectValue(null);
+        }
+
+        /// <summary>
+        /// Builds a macro's tooltip: its first line without a leading quote, cut to 30 characters.
+        /// It gives " " when the text starts with a line break and "MacroEmpty" when there is no
+        /// text.
+        /// </summary>
+        private object ToolTipText(int MacroNo)
+        {
+            string str2 = Conversions.ToString(this.MacroArray.GetValue(MacroNo));
+            if (Operators.CompareString(Strings.Mid(str2, 1, 1), "\"", false) == 0)
+            {
+                str2 = Strings.Mid(str2, 2);
+            }
+            int index = Strings.InStr(str2, "\n", CompareMethod.Binary);
+            // A first line longer than 29 characters is cut to 30 characters, just like a single
+            // long line.
+            if (index > 30)
+            {
+                return Strings.Mid(str2, 1, 30);
+            }
+            if (index != 0)
+            {
+                if (index == 1)
+                {
+                    return " ";
+                }
+                return Strings.Mid(str2, 1, index - 1);
+            }
+            if (str2.Length > 30)
+            {
+                return Strings.Mid(str2, 1, 30);
+            }
+            if (str2.Length > 0)
+            {
+                return str2;
+            }
+            return "MacroEmpty";
+        }
+    }
+}
