@@ -17,6 +17,7 @@ namespace BingoHost
 
 		void MI_Recover_Click(object sender, System.EventArgs e)
 		{
+			int a;
 			int purposenull;
 			int purposenull2;
 			int pl1;

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.IO;
+using System.Text.RegularExpressions;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 namespace BingoHost
@@ -343,6 +344,95 @@ namespace BingoHost
                 }
             }
             return TotHoriz;
+        }
+
+        // checks a call: the card is 25 characters, '1' for a marked square, in card order (the
+        // B column top to bottom, then I, N, G, O), and kind "Bingo" or "Jackpot" names the game
+        private System.Object ValidCall(string card, string kind)
+        {
+            string game = kind == "Bingo" ? CB_BingoGame.Text : CB_JPGame.Text;
+            if (game == "<NONE>" || game == "<BLANK>" || game == "")
+                return false;
+            if (Conversions.ToString(HardCodeGame(game)) == "False")
+            {
+                // custom games: every square of the pattern must be marked; a twisted game (26th
+                // character "1") also wins turned by quarters and mirrored
+                string code = Conversions.ToString(GameCodes.GetValue(Array.IndexOf(GameNames, game)));
+                string pattern = Strings.Mid(code, 1, 25);
+                int turns = Strings.Mid(code, 26, 1) == "1" ? 8 : 1;
+                for (int turn = 0; turn < turns; turn++)
+                {
+                    bool covered = true;
+                    for (int i = 0; i < 25; i++)
+                        if (pattern[i] == '1' && card[i] != '1') covered = false;
+                    if (covered) return true;
+                    // square (row r, column c) is character c * 5 + r: a quarter turn takes it from
+                    // (4 - c, r), and after the fourth the pattern is mirrored left to right
+                    string next = "";
+                    for (int i = 0; i < 25; i++)
+                        next += turn == 3 ? pattern[(4 - i / 5) * 5 + i % 5] : pattern[(i % 5) * 5 + 4 - i / 5];
+                    pattern = next;
+                }
+                return false;
+            }
+            int horiz = Conversions.ToInteger(CountHoriz(card, "Easy"));
+            int vert = Conversions.ToInteger(CountVert(card, "Easy"));
+            int diag = Conversions.ToInteger(CountDiagonals(card));
+            int marked = Conversions.ToInteger(CountNumbers(card));
+            Match lines = Regex.Match(game, "^([1-4]) (Easy|Hard|Horizontal|Vertical) Lines?$");
+            if (lines.Success)
+            {
+                int needed = Conversions.ToInteger(lines.Groups[1].Value);
+                switch (lines.Groups[2].Value)
+                {
+                    case "Easy": return horiz + vert + diag >= needed;
+                    case "Hard": return Conversions.ToInteger(CountHoriz(card, "Hard")) + Conversions.ToInteger(CountVert(card, "Hard")) >= needed;
+                    case "Horizontal": return horiz >= needed;
+                    default: return vert >= needed;
+                }
+            }
+            switch (game)
+            {
+                case "One Of Each": return horiz >= 1 && vert >= 1 && diag >= 1;
+                case "Two Of Each": return horiz >= 2 && vert >= 2 && diag == 2;
+                // the free centre is always marked, so it is counted on top of the spots
+                case "1 Spot": return marked >= 2;
+                case "5 Spots": return marked >= 6;
+                case "18 Spots": return marked >= 19;
+                case "Bakers Dozen": return marked >= 14;
+                case "Double Dozen": return marked >= 25;
+                case "2 Corners": return (card[0] == '1' ? 1 : 0) + (card[4] == '1' ? 1 : 0) + (card[20] == '1' ? 1 : 0) + (card[24] == '1' ? 1 : 0) >= 2;
+                case "4 Plus 1": return card[0] == '1' && card[4] == '1' && card[20] == '1' && card[24] == '1' && card[12] == '1';
+                // lines side by side: whole rows one above the other, or whole columns
+                case "Twins": return PatternFits(card, "11111", "11111") || PatternFits(card, "11", "11", "11", "11", "11");
+                case "Triplets": return PatternFits(card, "11111", "11111", "11111") || PatternFits(card, "111", "111", "111", "111", "111");
+                case "Quads": return PatternFits(card, "11111", "11111", "11111", "11111") || PatternFits(card, "1111", "1111", "1111", "1111", "1111");
+                case "Set-of-4": return PatternFits(card, "11", "11");
+                case "Set-of-9": return PatternFits(card, "111", "111", "111");
+                case "Mini T": return PatternFits(card, "111", "010", "010");
+                case "Mini X": return PatternFits(card, "101", "010", "101");
+                case "Mini Plus": return PatternFits(card, "010", "111", "010");
+                case "Mini H": return PatternFits(card, "101", "111", "101");
+                case "Mini L": return PatternFits(card, "100", "100", "111");
+                case "Mini Y": return PatternFits(card, "101", "010", "010");
+                case "Mini C": return PatternFits(card, "111", "100", "111");
+            }
+            return false;
+        }
+
+        // true when the shape (rows of '1' for a square that must be marked) fits somewhere on the card
+        private bool PatternFits(string card, params string[] rows)
+        {
+            for (int top = 0; top + rows.Length <= 5; top++)
+                for (int left = 0; left + rows[0].Length <= 5; left++)
+                {
+                    bool fits = true;
+                    for (int r = 0; r < rows.Length; r++)
+                        for (int c = 0; c < rows[r].Length; c++)
+                            if (rows[r][c] == '1' && card[(left + c) * 5 + top + r] != '1') fits = false;
+                    if (fits) return true;
+                }
+            return false;
         }
 
         // Setting group boxes to display for bingo cards, and combo boxes to change back colors

@@ -22,7 +22,7 @@ namespace BingoHost
             object objectValue = null;
             TimeSpan span;
             string text1 = "*** Starting New Game ***";
-            this.DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 0x1388);
             do
             {
                 this._potNow = DateAndTime.Now;
@@ -31,7 +31,7 @@ namespace BingoHost
             while (!(span.TotalMilliseconds >= this.interval));
             this._potStartTime = DateAndTime.Now;
             text1 = "Your Host is '" + this.HostName + "' and the game is Pot Bingo";
-            this.DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 0x1388);
             do
             {
                 this._potNow = DateAndTime.Now;
@@ -42,7 +42,7 @@ namespace BingoHost
             // Full costs two bets plus the jackpot share, and Half costs one bet plus the share.
             // Example: a bet of 10 and a share of 2 give 22t Full and 12t Half.
             text1 = "Bets are " + Conversions.ToString((this.NUD_PotBetAmount.Value * 2) + this.NUD_PotJPpercard.Value) + "t for Full or " + Conversions.ToString(this.NUD_PotBetAmount.Value + this.NUD_PotJPpercard.Value) + "t for Half";
-            this.DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 0x1388);
             do
             {
                 this._potNow = DateAndTime.Now;
@@ -51,7 +51,7 @@ namespace BingoHost
             while (!(span.TotalMilliseconds >= this.interval));
             this._potStartTime = DateAndTime.Now;
             text1 = Conversions.ToString(this.NUD_PotJPpercard.Value) + "t going into the Jackpot";
-            this.DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 0x1388);
             do
             {
                 this._potNow = DateAndTime.Now;
@@ -60,7 +60,7 @@ namespace BingoHost
             while (!(span.TotalMilliseconds >= this.interval));
             this._potStartTime = DateAndTime.Now;
             text1 = "There is a " + Conversions.ToString(this.NUD_PotMaxCards.Value) + " Card Limit";
-            this.DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 0x1388);
             do
             {
                 this._potNow = DateAndTime.Now;
@@ -80,7 +80,7 @@ namespace BingoHost
             object objectValue = null;
             TimeSpan span;
             string text1 = "*** Starting New Game ***";
-            this.DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 0x1388);
             do
             {
                 this._oddsNow = DateAndTime.Now;
@@ -89,7 +89,7 @@ namespace BingoHost
             while (!(span.TotalMilliseconds >= this.interval));
             this._oddsStartTime = DateAndTime.Now;
             text1 = "Your Host is '" + this.HostName + "' and the game is Odds Bingo";
-            this.DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 0x1388);
             do
             {
                 this._oddsNow = DateAndTime.Now;
@@ -100,7 +100,7 @@ namespace BingoHost
             // Both limits include the jackpot share. Example: min 5, max 50 and share 2 give 7t
             // and 52t.
             text1 = "Min Bets are " + Conversions.ToString(this.NUD_OddsMinBet.Value + this.NUD_OddsJPPerCard.Value) + "t / Max bets are " + Conversions.ToString(this.NUD_OddsMaxBet.Value + this.NUD_OddsJPPerCard.Value) + "t";
-            this.DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 0x1388);
             do
             {
                 this._oddsNow = DateAndTime.Now;
@@ -109,7 +109,7 @@ namespace BingoHost
             while (!(span.TotalMilliseconds >= this.interval));
             this._oddsStartTime = DateAndTime.Now;
             text1 = Conversions.ToString(this.NUD_OddsJPPerCard.Value) + "t going into the Jackpot";
-            this.DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 0x1388);
             do
             {
                 this._oddsNow = DateAndTime.Now;
@@ -118,7 +118,7 @@ namespace BingoHost
             while (!(span.TotalMilliseconds >= this.interval));
             this._oddsStartTime = DateAndTime.Now;
             text1 = "There is a " + Conversions.ToString(this.NUD_OddsMaxCards.Value) + " Card Limit";
-            this.DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 0x1388);
             do
             {
                 this._oddsNow = DateAndTime.Now;
@@ -134,12 +134,12 @@ namespace BingoHost
                 if ((new decimal(this.LB_Players.Items.Count) > this.NUD_MaxOdds.Value) && (this.NUD_MaxOdds.Value > decimal.Zero))
                 {
                     text1 = "Odds are at Maximum of " + Conversions.ToString(this.NUD_MaxOdds.Value - decimal.One) + " to 1";
-                    this.DapiSpeak(ref text1, 0x1388);
+                    DapiSpeak(ref text1, 0x1388);
                 }
                 else
                 {
                     text1 = "Odds are currently " + Conversions.ToString(this.LB_Players.Items.Count - 1) + " to 1";
-                    this.DapiSpeak(ref text1, 0x1388);
+                    DapiSpeak(ref text1, 0x1388);
                 }
                 do
                 {
@@ -226,14 +226,14 @@ namespace BingoHost
             // 32678 characters of padding serve as the receive buffer, and its length is passed as
             // the capacity to DapiGetText.
             object obj2 = new string('\0', 32678);
-            if (!this.DapiIsVZThere())
+            if (!DapiIsVZThere())
             {
                 Interaction.MsgBox("VZones is not running", MsgBoxStyle.OkOnly, null);
             }
             else
             {
                 string buffer = Conversions.ToString(obj2);
-                this.RTB_Temp.Text = this.DapiGetText(ref buffer, Strings.Len(RuntimeHelpers.GetObjectValue(obj2)), 0x1388);
+                this.RTB_Temp.Text = DapiGetText(ref buffer, Strings.Len(RuntimeHelpers.GetObjectValue(obj2)), 0x1388);
                 // Finds the last occurrence of the host marker so that only registrations sent
                 // after it are read. When there is none, scanning starts at the first character.
                 int num2 = Strings.InStr(1, this.RTB_Temp.Text, this.HostName + ": " + this.HosterName, CompareMethod.Binary);
@@ -316,7 +316,7 @@ namespace BingoHost
                                             {
                                                 this._startTime = DateAndTime.Now;
                                                 string text2 = "Your registration has been received";
-                                                this.DapiESP(ref text1, ref text2, 0x1388);
+                                                DapiESP(ref text1, ref text2, 0x1388);
                                                 do
                                                 {
                                                     this._now = DateAndTime.Now;
@@ -340,7 +340,7 @@ namespace BingoHost
                                         {
                                             this._startTime = DateAndTime.Now;
                                             string text3 = "Your registration has been received";
-                                            this.DapiESP(ref text1, ref text3, 0x1388);
+                                            DapiESP(ref text1, ref text3, 0x1388);
                                             do
                                             {
                                                 this._now = DateAndTime.Now;
@@ -532,7 +532,7 @@ namespace BingoHost
             if (ObjectType.ObjTst(this.MacroArray.GetValue(MacroNo), null, false) != 0)
             {
                 str = Conversions.ToString(this.MacroArray.GetValue(MacroNo));
-                if (!this.DapiIsVZThere())
+                if (!DapiIsVZThere())
                 {
                     Interaction.MsgBox("VZones is not running", MsgBoxStyle.OkOnly, null);
                 }
@@ -554,7 +554,7 @@ namespace BingoHost
                                 {
                                     this._macroStartTime = DateAndTime.Now;
                                     string text1 = Strings.Mid(str, index, num3 - index);
-                                    this.DapiSpeak(ref text1, 0x7530);
+                                    DapiSpeak(ref text1, 0x7530);
                                     do
                                     {
                                         this._macroNow = DateAndTime.Now;
@@ -567,7 +567,7 @@ namespace BingoHost
                             {
                                 this._macroStartTime = DateAndTime.Now;
                                 string text2 = Strings.Mid(str, index);
-                                this.DapiSpeak(ref text2, 0x7530);
+                                DapiSpeak(ref text2, 0x7530);
                                 do
                                 {
                                     this._macroNow = DateAndTime.Now;

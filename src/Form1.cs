@@ -470,49 +470,49 @@ namespace BingoHost
         /// These DateTime fields hold DateTime.MinValue until code assigns them. Any comparison
         /// against one before it has been set sees the earliest possible time.
         /// </summary>
-        private DateTime StaticTime1;
-        private DateTime StaticTime2;
-        private DateTime StaticTime3;
-        private DateTime StaticTime4;
-        private DateTime StaticTime5;
-        private DateTime StaticTime6;
-        private DateTime StaticTime7;
-        private DateTime StaticTime8;
-        private DateTime StaticTime9;
-        private DateTime StaticTime10;
-        private DateTime StaticTime11;
-        private DateTime StaticTime12;
-        private DateTime StaticTime13;
-        private DateTime StaticTime14;
-        private DateTime StaticTime15;
-        private DateTime StaticTime16;
-        private DateTime StaticTime17;
-        private DateTime StaticTime18;
-        private DateTime StaticTime19;
-        private DateTime StaticTime20;
-        private DateTime StaticTime21;
-        private DateTime StaticTime22;
-        private DateTime StaticTime23;
-        private DateTime StaticTime24;
-        private DateTime StaticTime25;
-        private DateTime StaticTime26;
-        private DateTime StaticTime27;
-        private DateTime StaticTime28;
-        private DateTime StaticTime29;
-        private DateTime StaticTime30;
-        private DateTime StaticTime31;
-        private DateTime StaticTime32;
-        private DateTime StaticTime33;
-        private DateTime StaticTime34;
-        private DateTime StaticTime35;
-        private DateTime StaticTime36;
-        private DateTime StaticTime37;
-        private DateTime StaticTime38;
-        private DateTime StaticTime39;
-        private DateTime StaticTime40;
-        private DateTime StaticTime41;
-        private DateTime StaticTime42;
-        private DateTime StaticTime43;
+        private DateTime a;
+        private DateTime b;
+        private DateTime m;
+        private DateTime n;
+        private DateTime o;
+        private DateTime p;
+        private DateTime q;
+        private DateTime r;
+        private DateTime s;
+        private DateTime u;
+        private DateTime w;
+        private DateTime ad;
+        private DateTime ae;
+        private DateTime ao;
+        private DateTime ap;
+        private DateTime aq;
+        private DateTime ar;
+        private DateTime at;
+        private DateTime au;
+        private DateTime av;
+        private DateTime ax;
+        private DateTime az;
+        private DateTime time2;
+        private DateTime time3;
+        private DateTime timeStop0;
+        private DateTime timeStop2;
+        private DateTime BingoNeedTime;
+        private DateTime BingoNeedTimeB;
+        private DateTime JackpotNeedTime;
+        private DateTime JackpotNeedTimeB;
+        private DateTime FailSafeTime;
+        private DateTime FailSafeTimeB;
+        private DateTime SafeTime;
+        private DateTime SafeTimeB;
+        private DateTime NowTime;
+        private DateTime _startTime;
+        private DateTime _now;
+        private DateTime _potStartTime;
+        private DateTime _potNow;
+        private DateTime _oddsStartTime;
+        private DateTime _oddsNow;
+        private DateTime _macroStartTime;
+        private DateTime _macroNow;
         private DateTime StaticTime44;
         private DateTime StaticTime45;
         private DateTime StaticTime46;
@@ -527,6 +527,33 @@ namespace BingoHost
         private DateTime StaticTime55;
         private DateTime StaticTime56;
         private DateTime StaticTime57;
+
+        private string version_no = " v" + typeof(Form1).Assembly.GetName().Version;
+
+        public Form1()
+        {
+            InitializeComponent();
+            Load += Form1_Load;
+            Closing += Form1_Closing;
+            LabelArray = new Label[76];
+            UserLabelArray = new Label[51];
+            PlayerLabelArray = new Label[26];
+            GameEditArray = new Label[26];
+            Prizearray = new TextBox[9];
+            PrizeSetsArray = new string[20];
+            MacroArray = new string[76];
+            GameNames = new string[500];
+            GameCodes = new string[500];
+            PlayerName = new string[1000];
+            PlayerCards = new string[1000];
+            BetName = new string[1000];
+            BetType = new string[1000];
+            randObj = new Random();
+            // the host's marker line, spoken when a round starts
+            HosterName = Text + version_no;
+            LastGame = "xxxxx";
+            JackPotGame = "";
+        }
 
         /// <summary>
         /// Each import binds by the exact exported name because ExactSpelling is set, so no A or W
