@@ -33,6 +33,8 @@ namespace BingoHost
             if (File.Exists(recoverpath + "\\BingoHostRecover.hbu"))
 			{
 				RTB_Recover.LoadFile(recoverpath + "\\BingoHostRecover.hbu", RichTextBoxStreamType.PlainText);
+				// Mono drops the file's last line break, which the parsing below looks for
+				if (!RTB_Recover.Text.EndsWith("\n")) RTB_Recover.AppendText("\n");
 				if (Convert.ToString(StartHoster(0)) == "True")
 				{
 					speakthis = Convert.ToString("Atempting to Recover....");

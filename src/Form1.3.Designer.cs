@@ -51,6 +51,8 @@ namespace BingoHost
             }
 
             RTB_Temp.LoadFile(recoverpath + "\\BingoHostSettings.hsf", RichTextBoxStreamType.PlainText);
+            // Mono drops the file's last line break, which the parsing below looks for
+            if (!RTB_Temp.Text.EndsWith("\n")) RTB_Temp.AppendText("\n");
             string text = RTB_Temp.Text;
             int start;
             int end;

@@ -234,6 +234,8 @@ namespace BingoHost
             if (File.Exists(recoverpath + "\\BingoHostGames.BHG"))
             {
                 RTB_Temp.LoadFile(recoverpath + "\\BingoHostGames.BHG", RichTextBoxStreamType.PlainText);
+                // Mono drops the file's last line break, which the parsing below looks for
+                if (!RTB_Temp.Text.EndsWith("\n")) RTB_Temp.AppendText("\n");
                 int pos = 0;
                 // The delimiter is searched for together with its surrounding line breaks, so it
                 // matches only a whole delimiter line. This relies on RichTextBox text using "\n"

@@ -3075,6 +3075,8 @@ namespace BingoHost
             // 
             // GB_FreeSettings
             // 
+            this.GB_FreeSettings.Controls.Add(this.Label_MaxCards);
+            this.GB_FreeSettings.Controls.Add(this.NUD_CardLimit);
             this.GB_FreeSettings.FlatStyle = System.Windows.Forms.FlatStyle.System;
             this.GB_FreeSettings.Location = new System.Drawing.Point(8, 40);
             this.GB_FreeSettings.Name = "GB_FreeSettings";

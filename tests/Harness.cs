@@ -69,7 +69,7 @@ namespace BingoHost.Tests
                 {
                     var press = All(box).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button);
                     if (box is Form1 || press == null) continue;
-                    text = string.Join("\n", All(box).Where(c => !(c is Button)).Select(c => c.Text).Where(t => t != ""));
+                    text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box);
                     timer.Stop();
                     press.PerformClick();
                 }
