@@ -467,7 +467,7 @@ namespace BingoHost
                     selectedIndex = Array.IndexOf(BetName, avatar);
                     BetName.SetValue(null, selectedIndex);
                     BetType.SetValue(null, selectedIndex);
-                    ShowPotBets();
+                    ShowOddsBets();
 
                     var message = avatar + "'s bets have been removed";
                     DapiSpeak(ref message, 5000);

@@ -87,6 +87,7 @@ namespace BingoHost.Tests
         {
             if (Form != null && !Form.IsDisposed) Form.Close();
             Application.DoEvents();
+            Directory.Delete(Folder, true);
         }
     }
 }
