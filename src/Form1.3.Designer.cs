@@ -77,7 +77,7 @@ namespace BingoHost
             if (start >= 0)
             {
                 end = text.IndexOf('\n', start);
-                NUD_TalkDelay.Value = Conversions.ToDecimal(MakeNumber(text.Substring(start, end - start)));
+                NUD_TalkDelay.Value = Conversions.ToDecimal(text.Substring(start + 12, end - start - 12));
             }
 
             start = text.IndexOf("NumberCallDelay - ", StringComparison.Ordinal);
@@ -202,6 +202,7 @@ namespace BingoHost
                 }
             }
 
+            StartPosition = FormStartPosition.Manual;
             Location = new Point(x, y);
             return null;
         }

@@ -179,7 +179,8 @@ namespace BingoHost
 
 		private void CB_GameNames_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (Operators.CompareString(CB_GameNames.Text, "<BLANK>", TextCompare: false) == 0)
+			// Nothing selected (the game was just deleted from the list) shows a blank game too.
+			if (CB_GameNames.SelectedIndex == -1 || Operators.CompareString(CB_GameNames.Text, "<BLANK>", TextCompare: false) == 0)
 			{
 				int CurrentNumber = 1;
 				do

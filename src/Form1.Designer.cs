@@ -527,7 +527,6 @@ namespace BingoHost
             // 
             // CB_GameNames
             // 
-            this.CB_GameNames.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.CB_GameNames.Location = new System.Drawing.Point(8, 16);
             this.CB_GameNames.Name = "CB_GameNames";
             this.CB_GameNames.Size = new System.Drawing.Size(368, 21);

@@ -34,6 +34,18 @@ namespace BingoHost.Tests
             Application.DoEvents();
         }
 
+        // the program started again in the same folder
+        public void Restart()
+        {
+            Form.Close();
+            Application.DoEvents();
+            Start();
+        }
+
+        // a click on a control that has no PerformClick, such as a label
+        public static void Click(Control control) =>
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+
         public void Say(string line) => File.AppendAllText(Chat, line + "\n");
 
         public string[] Lines => File.ReadAllLines(Chat);
