@@ -152,6 +152,8 @@ namespace BingoHost.Tests
                 Assert.Equal(new[] { "Host: The Pattern For Bingo is", "Host:   X  X  X  X  X  ", "Host:   X  O  O  O  O  " }, h.Spoken().Take(3));
                 h.Form.CB_JPGame.SelectedItem = "Corner L";
                 Assert.Equal(Color.DarkGray, h.Form.UserLabel26.BackColor);
+                h.Form.MI_SayJPPattern.PerformClick();
+                Assert.Equal(new[] { "Host: The Pattern For Jackpot is", "Host:   X  X  X  X  X  " }, h.Spoken().Take(2));
             }
         }
 
@@ -193,9 +195,18 @@ namespace BingoHost.Tests
                 var said = h.Spoken();
                 Assert.Contains(said, l => l.Contains("100t"));
                 Assert.Contains(said, l => l.Contains("50t"));
+                h.Form.Button_SetPrizes.PerformClick();
+                string chosen = Path.Combine(h.Folder, "chosen.bps");
+                Harness.AnswerFile(chosen, () => h.Form.Button_SavePrizeSet.PerformClick());
+                Assert.Contains("Weekly", File.ReadAllText(chosen));
                 h.Form.LB_PrizeSets.SelectedIndex = 0;
                 Harness.AnswerBox("Yes", () => h.Form.MI_RemoveSet.PerformClick());
                 Assert.Empty(h.Form.LB_PrizeSets.Items);
+                Harness.AnswerFile(chosen, () => h.Form.Button_LoadPrizeSet.PerformClick());
+                Assert.Equal(new object[] { "Weekly" }, h.Form.LB_PrizeSets.Items.Cast<object>());
+                Harness.AnswerBox("Yes", () => h.Form.MI_RemoveAllSets.PerformClick());
+                Assert.Empty(h.Form.LB_PrizeSets.Items);
+                Assert.DoesNotContain("Weekly", File.ReadAllText(Path.Combine(h.Folder, "BingoPrizes.bps")));
             }
         }
 
@@ -216,6 +227,7 @@ namespace BingoHost.Tests
         {
             using (var h = ReadyToCall("ESP from Alice: " + Alice))
             {
+                h.Form.MI_AutoSayRemaining.PerformClick();
                 h.Form.Button_StartNumbers.PerformClick();
                 Assert.Equal("Stop", h.Form.Button_StartNumbers.Text);
                 Assert.Equal(new[] { "Host: *** Starting New Game ***", "Host: The 1st Number is ...." }, h.Spoken());
@@ -226,7 +238,9 @@ namespace BingoHost.Tests
                 var said = h.Lines.Where(l => !l.EndsWith(" - " + first + " ")).ToArray();
                 File.WriteAllLines(h.Chat, said);
                 Pump(() => h.Form.Button_Call1Number.Enabled);
-                Assert.Contains(File.ReadAllLines(h.Chat).Skip(said.Length), l => l.EndsWith(" - " + first + " "));
+                var after = File.ReadAllLines(h.Chat).Skip(said.Length).ToArray();
+                Assert.Contains(after, l => l.EndsWith(" - " + first + " "));
+                Assert.Equal("Host: There are " + (75 - h.Form.LB_CalledNumbers.Items.Count) + " Numbers Remaining", after.Last());
                 int count = h.Form.LB_CalledNumbers.Items.Count;
                 h.Form.Button_Call1Number.PerformClick();
                 Assert.Equal(count + 1, h.Form.LB_CalledNumbers.Items.Count);
@@ -302,6 +316,49 @@ namespace BingoHost.Tests
         }
 
         [Fact]
+        public void JackpotCallsArePaidOnce()
+        {
+            using (var h = ReadyToCall("ESP from Alice: " + Alice, "ESP from Carol: " + Carol))
+            {
+                h.Form.CB_JPGame.SelectedItem = "1 Vertical Line";
+                h.Form.Label_JPAmount.Text = "25";
+                Called(h, 1, 2, 3, 4, 5);
+                h.Form.MI_ManualJPCall.Enabled = h.Form.Button_CheckForCalls.Enabled = h.Form.Button_ValidateCalls.Enabled = true;
+                h.Say("ESP from Carol: JACKPOT");
+                h.Form.LB_Players.SelectedIndex = 0;
+                h.Form.MI_ManualJPCall.PerformClick();
+                Assert.Equal(new object[] { "Jackpot'Carol", "Jackpot'Alice" }, h.Form.ListBox_calls.Items.Cast<object>());
+                h.Spoken();
+                h.Form.Button_ValidateCalls.PerformClick();
+                Assert.Equal(new[] { "Host: Checking Calls are Valid...", "Host: Carol's Jackpot call is False", "Host: Alice's Jackpot call is good and wins 25t" }, h.Spoken());
+                Assert.Equal("25t won by - Alice", h.Form.Label_JPAmount.Text);
+                h.Say("ESP from Carol: JACKPOT");
+                h.Form.Button_CheckForCalls.PerformClick();
+                h.Spoken();
+                h.Form.Button_ValidateCalls.PerformClick();
+                Assert.Contains("Host: Carol called Jackpot but Jackpot has already been won", h.Spoken());
+            }
+        }
+
+        [Fact]
+        public void WatchingAllTellsEachWinningCardOnce()
+        {
+            using (var h = ReadyToCall("ESP from Alice: " + Alice, "ESP from Carol: " + Carol))
+            {
+                typeof(Form1).GetField("randObj", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(h.Form, new NextNumber());
+                h.Form.CB_JPGame.SelectedItem = "1 Vertical Line";
+                h.Form.MI_WatchALL.PerformClick();
+                Called(h, 1, 2, 3);
+                h.Form.Button_Call1Number.Enabled = true;
+                h.Form.Button_Call1Number.PerformClick();
+                h.Form.Button_Call1Number.PerformClick();
+                Assert.Equal(new[] { "Host:  B - 4 ", "Host:  B - 5 ", "ESP to Alice: You've Got JackPot!!", "ESP to Alice: You've Got Bingo!!" }, h.Spoken());
+                h.Form.Button_Call1Number.PerformClick();
+                Assert.Equal(new[] { "Host:  B - 6 " }, h.Spoken());
+            }
+        }
+
+        [Fact]
         public void NumbersNeededForACustomPattern()
         {
             using (var h = new Harness(start: false))
@@ -318,6 +375,10 @@ namespace BingoHost.Tests
                 h.Spoken();
                 h.Form.MI_NeededNumbersBingo.PerformClick();
                 Assert.Equal(new[] { "Host: Alice On Card Starting - 01,02,03 You Need", "Host: 3, 4, 5, 31, 46, 61", "Host: for Bingo" }, h.Spoken());
+                h.Form.CB_JPGame.SelectedItem = "Corner L";
+                h.Form.MI_NeededNumbersJackpot.Enabled = true;
+                h.Form.MI_NeededNumbersJackpot.PerformClick();
+                Assert.Equal(new[] { "Host: Alice On Card Starting - 01,02,03 You Need", "Host: 3, 4, 5, 31, 46, 61", "Host: for Jackpot" }, h.Spoken());
             }
         }
 
