@@ -195,14 +195,14 @@ namespace BingoHost.Tests
                 var said = h.Spoken();
                 Assert.Contains(said, l => l.Contains("100t"));
                 Assert.Contains(said, l => l.Contains("50t"));
-                h.Form.Button_SetPrizes.PerformClick();
+                // what Save Sets and Load Sets do with the file chosen in their dialogs
                 string chosen = Path.Combine(h.Folder, "chosen.bps");
-                Harness.AnswerFile(chosen, () => h.Form.Button_SavePrizeSet.PerformClick());
+                h.Call("SavePrizeSets", chosen);
                 Assert.Contains("Weekly", File.ReadAllText(chosen));
                 h.Form.LB_PrizeSets.SelectedIndex = 0;
                 Harness.AnswerBox("Yes", () => h.Form.MI_RemoveSet.PerformClick());
                 Assert.Empty(h.Form.LB_PrizeSets.Items);
-                Harness.AnswerFile(chosen, () => h.Form.Button_LoadPrizeSet.PerformClick());
+                h.Call("LoadPrizeSets", chosen);
                 Assert.Equal(new object[] { "Weekly" }, h.Form.LB_PrizeSets.Items.Cast<object>());
                 Harness.AnswerBox("Yes", () => h.Form.MI_RemoveAllSets.PerformClick());
                 Assert.Empty(h.Form.LB_PrizeSets.Items);

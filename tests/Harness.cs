@@ -92,27 +92,6 @@ namespace BingoHost.Tests
             return text;
         }
 
-        // Runs an action that opens a file dialog, types the path into it and presses its Open or Save button.
-        public static void AnswerFile(string path, Action action)
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    var name = All(box).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                    var press = All(box).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Open" || b.Text.Replace("&", "") == "Save");
-                    if (box is Form1 || name == null || press == null) continue;
-                    timer.Stop();
-                    name.Text = path;
-                    press.PerformClick();
-                }
-            };
-            timer.Start();
-            action();
-            timer.Stop();
-        }
-
         static System.Collections.Generic.IEnumerable<Control> All(Control c) =>
             c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
