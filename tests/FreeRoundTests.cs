@@ -17,6 +17,9 @@ namespace BingoHost.Tests
         // always the first uncalled number above 1, so calls are known in advance
         class NextNumber : Random { public override int Next(int min, int max) => 1; }
 
+        static void NumbersInOrder(Harness h) =>
+            typeof(Form1).GetField("randObj", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(h.Form, new NextNumber());
+
         static Harness Round(params string[] registrations)
         {
             var h = new Harness();
@@ -300,7 +303,7 @@ namespace BingoHost.Tests
         {
             using (var h = ReadyToCall("ESP from Alice: " + Alice))
             {
-                typeof(Form1).GetField("randObj", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(h.Form, new NextNumber());
+                NumbersInOrder(h);
                 Called(h, 1, 2, 3);
                 h.Form.MI_Watch.Enabled = true;
                 h.Form.LB_Players.SelectedIndex = 0;
@@ -345,7 +348,7 @@ namespace BingoHost.Tests
         {
             using (var h = ReadyToCall("ESP from Alice: " + Alice, "ESP from Carol: " + Carol))
             {
-                typeof(Form1).GetField("randObj", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(h.Form, new NextNumber());
+                NumbersInOrder(h);
                 h.Form.CB_JPGame.SelectedItem = "1 Vertical Line";
                 h.Form.MI_WatchALL.PerformClick();
                 Called(h, 1, 2, 3);

@@ -9,13 +9,6 @@ namespace BingoHost.Tests
         static readonly string Alice = Harness.Card(Harness.FirstCard);
         static readonly string Bob = Harness.Card(Harness.FirstCard.Select(n => n == 99 ? 99 : n + 5).ToArray());
 
-        static Harness Round(System.Windows.Forms.Button mode)
-        {
-            var h = new Harness();
-            (mode == null ? h.Form.Button_PotGame : mode).PerformClick();
-            return h;
-        }
-
         static void Tokens(Harness h, int amount, string from, System.Windows.Forms.Button get)
         {
             h.Say("<system>: You've received " + amount + (amount == 1 ? " token from " : " tokens from ") + from + ".");
