@@ -30,7 +30,7 @@ namespace BingoHost
 		private void MI_MacroPaste_Click(object sender, EventArgs e)
 		{
 			IDataObject obj2 = Clipboard.GetDataObject();
-			if (obj2.GetDataPresent(DataFormats.Text))
+			if (obj2 != null && obj2.GetDataPresent(DataFormats.Text))
 			{
 				this.RTB_Macro.SelectedText = Conversions.ToString(obj2.GetData(DataFormats.Text));
 			}

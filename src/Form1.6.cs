@@ -502,6 +502,8 @@ namespace BingoHost
         // Setting group boxes to display for jp cards, and combo boxes to change back colors
         private void CB_JPGame_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (CB_JPGame.SelectedIndex == -1) // if nothing selected, nothing to show
+                return;
             // This is the same rule as the bingo game: any jackpot change makes the game need
             // announcing again.
             GameAnnounced = Conversions.ToString(false); // Changed to reflect new game announcements, game can still be changed up until first reg for new game, if game is announced already and unchanged dont re-announce.

@@ -3274,7 +3274,6 @@ namespace BingoHost
             // 
             this.NUD_MaxOdds.Location = new System.Drawing.Point(288, 112);
             this.NUD_MaxOdds.Maximum = new decimal(new int[] { 1000, 0, 0, 0 });
-            this.NUD_MaxOdds.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NUD_MaxOdds.Name = "NUD_MaxOdds";
             this.NUD_MaxOdds.Size = new System.Drawing.Size(72, 20);
             this.NUD_MaxOdds.TabIndex = 4;

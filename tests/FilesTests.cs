@@ -55,6 +55,7 @@ namespace BingoHost.Tests
                 h.Form.Button_SaveMacro.PerformClick();
                 h.Form.Button_TestMacro.PerformClick();
                 Assert.Equal(new[] { "Host: Hello all", "Host: Good luck" }, h.Spoken());
+                Assert.Equal("Nothing in Clipboard to Paste", Harness.AnswerBox("OK", () => h.Form.MI_MacroPaste.PerformClick()));
                 h.Form.RTB_Macro.Select(1, 8);
                 h.Form.MI_MacroCopy.PerformClick();
                 h.Form.RTB_Macro.Select(0, 0);
@@ -94,10 +95,11 @@ namespace BingoHost.Tests
                 Assert.Equal(Color.White, h.Form.Label_GameEdit11.BackColor);
                 Assert.True(h.Form.CB_EditTwisted.Checked);
                 Assert.Equal("Make an L", h.Form.RTB_GameMacro.Text);
-                h.Form.CB_BingoGame.SelectedItem = "Corner L";
+                h.Form.CB_BingoGame.SelectedItem = h.Form.CB_JPGame.SelectedItem = "Corner L";
                 Assert.Equal("Twisted Game", h.Form.Label_TwistedBingo.Text);
                 Harness.AnswerBox("Yes", () => h.Form.Button_DeleteEdit.PerformClick());
                 Assert.DoesNotContain("Corner L", h.Form.CB_BingoGame.Items.Cast<object>());
+                Assert.DoesNotContain("Corner L", h.Form.CB_JPGame.Items.Cast<object>());
                 Assert.DoesNotContain("Corner L", File.ReadAllText(Path.Combine(h.Folder, "BingoHostGames.BHG")));
             }
         }

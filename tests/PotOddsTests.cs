@@ -148,6 +148,9 @@ namespace BingoHost.Tests
                 h.Form.Button_AddBetOdds.PerformClick();
                 h.Form.Button_AddTOJPOdds.PerformClick();
                 Assert.Contains("Host: Alice Donates 4t To the Jackpot, The JackPot is now 5t", h.Spoken());
+                h.Form.NUD_MaxOdds.Value = 0;
+                h.Form.Button_AskForRegs.PerformClick();
+                Assert.Contains("Host: Odds are currently 2 to 1", h.Spoken());
                 Win(h, "Alice");
                 Assert.Contains("Host: Alice's Bingo call is good and wins 10t with a 5 bet", h.Spoken());
             }
