@@ -686,6 +686,11 @@ namespace BingoHost
                 // The keyword must appear before the end of the receipt line. Otherwise the last
                 // receipt was for something other than tokens.
                 cnt3 = Strings.InStr(cnt + 2, RTB_Temp.Text, "\n");
+                // A receipt on the last line may have no line break after it; the text's end
+                // stands in.
+                if (cnt3 == 0) {
+                    cnt3 = RTB_Temp.Text.Length + 1;
+                }
                 if (cnt2 < cnt3 & cnt2 > 0) {
                     // The amount is parsed from the text between the start of the receipt and the
                     // keyword.
@@ -714,8 +719,8 @@ namespace BingoHost
                             // is widened first to ±amount². For example, 50 sets the range to
                             // -2500 through 2500.
                             if ((amount > NUD_Amount.Maximum | amount < NUD_Amount.Minimum)) {
-                                NUD_Amount.Maximum = amount * amount;
-                                NUD_Amount.Minimum = 0 - amount * amount;
+                                NUD_Amount.Maximum = (decimal)amount * amount;
+                                NUD_Amount.Minimum = 0 - (decimal)amount * amount;
                             }
                             NUD_Amount.Value = amount;
                         }

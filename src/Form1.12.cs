@@ -54,6 +54,10 @@ public partial class Form1 : System.Windows.Forms.Form {
                 // The search for the end of the line starts at cut + 2 to skip the newline that
                 // begins the matched text.
                 t = Strings.InStr(cut + 2, RTB_Temp.Text, "\n", CompareMethod.Binary);
+                // A handover on the last line may have no line break after it; the text's end
+                // stands in.
+                if (t == 0)
+                    t = RTB_Temp.Text.Length + 1;
                 // The word "token(s) from" must come before the end of that same line; otherwise
                 // the last handover was something else.
                 if (i < t & i > 0) {
@@ -79,8 +83,8 @@ public partial class Form1 : System.Windows.Forms.Form {
                             // assigning Value cannot go out of range. For example, 30 gives plus
                             // or minus 900.
                             if (tokens > NUD_PotTokenAmount.Maximum | tokens < NUD_PotTokenAmount.Minimum) {
-                                NUD_PotTokenAmount.Maximum = tokens * tokens;
-                                NUD_PotTokenAmount.Minimum = -(tokens * tokens);
+                                NUD_PotTokenAmount.Maximum = (decimal)tokens * tokens;
+                                NUD_PotTokenAmount.Minimum = -((decimal)tokens * tokens);
                             }
                             NUD_PotTokenAmount.Value = tokens;
                         }

@@ -88,6 +88,12 @@ namespace BingoHost
                         // only if it falls before this newline, otherwise it belongs to a later
                         // line and the hand-over was not tokens.
                         otherIndex = Strings.InStr(lastFound + 2, RTB_Temp.Text, "\n");
+                        // A hand-over on the last line may have no line break after it; the
+                        // text's end stands in.
+                        if (otherIndex == 0)
+                        {
+                            otherIndex = RTB_Temp.Text.Length + 1;
+                        }
                         if (startIndex < otherIndex & startIndex > 0)
                         {
                             // Strings.Mid is 1-based. This takes the text from the start of the
@@ -126,8 +132,8 @@ namespace BingoHost
                                     // NumericUpDown throws when given a value outside its range.
                                     if (new decimal(amount) > NUD_TokenAmountOdds.Maximum | new decimal(amount) < NUD_TokenAmountOdds.Minimum)
                                     {
-                                        NUD_TokenAmountOdds.Maximum = new decimal(amount * amount);
-                                        NUD_TokenAmountOdds.Minimum = new decimal(0 - amount * amount);
+                                        NUD_TokenAmountOdds.Maximum = new decimal(amount) * amount;
+                                        NUD_TokenAmountOdds.Minimum = 0 - new decimal(amount) * amount;
                                     }
 
                                     NUD_TokenAmountOdds.Value = new decimal(amount);

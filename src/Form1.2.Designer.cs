@@ -409,12 +409,17 @@ namespace BingoHost
 						while (l < i)
 						{
 							l = Strings.InStr(k + 1, RTB_Temp.Text, "\n", CompareMethod.Binary);
+							// The marker line can be the last, with no line break after it yet
+							if (l == 0)
+							{
+								l = RTB_Temp.Text.Length + 1;
+							}
 							if (l < i)
 							{
 								k = l;
 							}
 						}
-						l = Strings.InStr(k, RTB_Temp.Text, ": ", CompareMethod.Binary);
+						l = Strings.InStr(k + 1, RTB_Temp.Text, ": ", CompareMethod.Binary);
 						HostName = Strings.Mid(RTB_Temp.Text, k + 1, l - k - 1);
 					}
 				}

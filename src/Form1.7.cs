@@ -209,8 +209,14 @@ namespace BingoHost
             // The form is disabled during the blocking scan so that clicks cannot start a second
             // scan.
             this.Enabled = false;
-            this.GetRegs();
-            this.Enabled = true;
+            try
+            {
+                this.GetRegs();
+            }
+            finally
+            {
+                this.Enabled = true;
+            }
         }
 
         /// <summary>
@@ -264,6 +270,11 @@ namespace BingoHost
                     {
                         startIndex = num2;
                         num2 = Strings.InStr(num2 + 1, this.RTB_Temp.Text, "\n", CompareMethod.Binary);
+                        // The last line may have no line break after it; the text's end stands in.
+                        if (num2 == 0)
+                        {
+                            num2 = this.RTB_Temp.Text.Length + 1;
+                        }
                     }
                     num4 = Strings.InStr(startIndex, this.RTB_Temp.Text, ": ", CompareMethod.Binary);
                     // The sender part runs from the line start up to the first ": ". Its first
@@ -280,6 +291,10 @@ namespace BingoHost
                             if (Strings.InStr(startIndex, this.RTB_Temp.Text, text1 + " Your cards have been deleted, Please Rereg", CompareMethod.Binary) == 0)
                             {
                                 startIndex = Strings.InStr(startIndex + 1, this.RTB_Temp.Text, "\n", CompareMethod.Binary);
+                                if (startIndex == 0)
+                                {
+                                    startIndex = this.RTB_Temp.Text.Length + 1;
+                                }
                                 // Non-digits are stripped before validation, so separators typed
                                 // between numbers do not matter.
                                 string str = Conversions.ToString(this.ValidBingoCard(Conversions.ToString(this.MakeNumber(Strings.Mid(this.RTB_Temp.Text, num4, startIndex - num4)))));

@@ -119,6 +119,10 @@ namespace BingoHost
 			int index;
 			int i;
 			string stemp;
+			if(LB_PrizeSets.SelectedIndex == -1) {
+				// if nothing selected, nothing to show
+				return;
+			}
 			TB_PrizeSet.Text = Convert.ToString(LB_PrizeSets.SelectedItem);
 			index = LB_PrizeSets.SelectedIndex;
 			// This uses the same leading-null offset as the update path, and depends on
@@ -593,15 +597,18 @@ namespace BingoHost
 		private void Button_CheckRegs_Click(System.Object sender, System.EventArgs e)
 		{
 			this.Enabled = false;
-			GetRegs();
-			if(Strings.StrComp(GameMode, "FREE", CompareMethod.Binary) == 0) {
-				CheckRegsFREEMODE();
-			} else if(Strings.StrComp(GameMode, "POT", CompareMethod.Binary) == 0) {
-				CheckRegsPOT();
-			} else if(Strings.StrComp(GameMode, "ODDS", CompareMethod.Binary) == 0) {
-				CheckRegsODDS();
+			try {
+				GetRegs();
+				if(Strings.StrComp(GameMode, "FREE", CompareMethod.Binary) == 0) {
+					CheckRegsFREEMODE();
+				} else if(Strings.StrComp(GameMode, "POT", CompareMethod.Binary) == 0) {
+					CheckRegsPOT();
+				} else if(Strings.StrComp(GameMode, "ODDS", CompareMethod.Binary) == 0) {
+					CheckRegsODDS();
+				}
+			} finally {
+				this.Enabled = true;
 			}
-			this.Enabled = true;
 		}
 		//-----------------------------------------------------------------------------
 		private object CheckRegsFREEMODE()

@@ -49,6 +49,7 @@ namespace BingoHost.Tests
             {
                 h.Form.MI_EditMacros.PerformClick();
                 Assert.True(h.Form.GB_MacroEdit.Visible);
+                Assert.Same(h.Form.GB_MacroEdit, h.Form.RTB_Macro.Parent);
                 h.Form.NUD_Macro.Value = 5;
                 Assert.Equal("Macro 5", h.Form.RTB_Macro.Text);
                 h.Form.RTB_Macro.Text = "\"Greeting\nHello all\nGood luck";

@@ -31,6 +31,13 @@ namespace BingoHost.Tests
             return h;
         }
 
+        // The room as the client shows it once the host's marker and link lines are in, changed by rewrite.
+        static void WhenLinkSpoken(Harness h, Func<string, string> rewrite) => new System.Threading.Thread(() =>
+        {
+            while (!File.ReadAllText(h.Chat).EndsWith(".example\n")) System.Threading.Thread.Sleep(10);
+            File.WriteAllText(h.Chat, rewrite(File.ReadAllText(h.Chat)));
+        }) { IsBackground = true }.Start();
+
         static void Called(Harness h, params int[] numbers)
         {
             foreach (var n in numbers) h.Form.LB_CalledNumbers.Items.Add(n);
@@ -58,6 +65,25 @@ namespace BingoHost.Tests
                 Harness.AnswerBox("Yes", () => h.Form.MI_FreeGame.PerformClick());
                 Assert.Contains("Host: Round not finished, Starting next round by Manual Override", h.Spoken());
                 Assert.Equal("Round = 2", h.Form.Label_RoundNo.Text);
+            }
+            // the link line not shown yet: the marker is the last line, with no line break after it
+            using (var h = new Harness())
+            {
+                WhenLinkSpoken(h, text => text.Substring(0, text.IndexOf("\nHost: To download")));
+                h.Form.Button_StartFree.PerformClick();
+                Assert.Contains("Host: Your Host is 'Host' and the game mode is FREE", h.Lines);
+            }
+            // a long chat: the last 32677 characters, all that the client hands over, begin with the marker line
+            using (var h = new Harness())
+            {
+                string marker = "Host: " + h.Form.Text;
+                WhenLinkSpoken(h, text =>
+                {
+                    string tail = text.Substring(text.IndexOf(marker));
+                    return "Zed: hello\n" + tail + "Zed: " + new string('z', 32677 - tail.Length - 6) + "\n";
+                });
+                h.Form.Button_StartFree.PerformClick();
+                Assert.Contains("Host: Your Host is 'Host' and the game mode is FREE", h.Lines);
             }
         }
 
@@ -91,6 +117,9 @@ namespace BingoHost.Tests
                 Assert.Equal("No Of Players = 2", h.Form.NoOfPlayers.Text);
                 h.Form.Button_GetRegs.PerformClick();
                 Assert.Equal(2, h.Form.LB_Players.Items.Count);
+                File.AppendAllText(h.Chat, "ESP from Dan: " + Alice); // the last line, with no line break after it
+                h.Form.Button_GetRegs.PerformClick();
+                Assert.Equal(new object[] { "Alice", "Carol", "Dan" }, h.Form.LB_Players.Items.Cast<object>());
             }
         }
 
@@ -192,6 +221,8 @@ namespace BingoHost.Tests
                 h.Form.LB_PrizeSets.SelectedIndex = 0;
                 Assert.Equal("100t", h.Form.TB_Prize1.Text);
                 Assert.Equal("50t", h.Form.TB_Prize2.Text);
+                h.Form.LB_PrizeSets.SelectedIndex = -1; // the list dropping its selection, as when it is refilled
+                Assert.Equal("100t", h.Form.TB_Prize1.Text);
                 h.Form.Button_ExitPrizes.PerformClick();
                 Assert.False(h.Form.GB_Prizes.Visible);
                 h.Form.Button_AnnouncePrizes.PerformClick();
@@ -400,6 +431,11 @@ namespace BingoHost.Tests
                 h.Form.NUD_Amount.Value = -5;
                 h.Form.Button_AddToJP.PerformClick();
                 Assert.Equal("20", h.Form.Label_JPAmount.Text);
+                // more than the box holds, the last line with no line break after it
+                File.AppendAllText(h.Chat, "<system>: You've received 1500000 tokens from Bob.");
+                Assert.Null(Harness.AnswerBox("OK", () => h.Form.Button_GetTokens.PerformClick()));
+                Assert.Equal("Bob", h.Form.TB_AvieName.Text);
+                Assert.Equal(1500000, h.Form.NUD_Amount.Value);
             }
         }
     }

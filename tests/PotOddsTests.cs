@@ -92,6 +92,9 @@ namespace BingoHost.Tests
                 Assert.Contains("Host: Check OK, Time to Play", h.Spoken());
                 Win(h, "Alice");
                 Assert.Contains("Host: Alice's Bingo call is good and wins the Full 9t", h.Spoken());
+                System.IO.File.AppendAllText(h.Chat, "<system>: You've received 7 tokens from Bob."); // no line break after it
+                Assert.Null(Harness.AnswerBox("OK", () => h.Form.Button_GetTokensPot.PerformClick()));
+                Assert.Equal("Bob", h.Form.TB_AviePotBet.Text);
             }
         }
 
@@ -153,6 +156,9 @@ namespace BingoHost.Tests
                 Assert.Contains("Host: Odds are currently 2 to 1", h.Spoken());
                 Win(h, "Alice");
                 Assert.Contains("Host: Alice's Bingo call is good and wins 10t with a 5 bet", h.Spoken());
+                System.IO.File.AppendAllText(h.Chat, "<system>: You've received 7 tokens from Bob."); // no line break after it
+                Assert.Null(Harness.AnswerBox("OK", () => h.Form.Button_GetTokensOdds.PerformClick()));
+                Assert.Equal("Bob", h.Form.TB_AvieOddsBet.Text);
             }
         }
     }
