@@ -645,6 +645,8 @@ namespace BingoHost
             // A NUL-filled buffer sets the maximum amount of chat text DapiGetText can return.
             string buffer = new string('\0', 32678);
             RTB_Temp.Text = DapiGetText(ref buffer, Strings.Len(buffer), 5000);
+            // The client's last line may have no line break after it, which the parsing below looks for
+            if (!RTB_Temp.Text.EndsWith("\n")) RTB_Temp.AppendText("\n");
 
             int cnt = 0, cnt2 = 1, cnt3;
             // Finds the last line the host spoke: HostName followed by HosterName. Only token
@@ -686,11 +688,6 @@ namespace BingoHost
                 // The keyword must appear before the end of the receipt line. Otherwise the last
                 // receipt was for something other than tokens.
                 cnt3 = Strings.InStr(cnt + 2, RTB_Temp.Text, "\n");
-                // A receipt on the last line may have no line break after it; the text's end
-                // stands in.
-                if (cnt3 == 0) {
-                    cnt3 = RTB_Temp.Text.Length + 1;
-                }
                 if (cnt2 < cnt3 & cnt2 > 0) {
                     // The amount is parsed from the text between the start of the receipt and the
                     // keyword.

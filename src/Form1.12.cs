@@ -17,6 +17,8 @@ public partial class Form1 : System.Windows.Forms.Form {
         else {
             string lol = new string(Convert.ToChar(0), 32678);
             RTB_Temp.Text = DapiGetText(ref lol, lol.Length, 5000);
+            // The client's last line may have no line break after it, which the parsing below looks for
+            if (!RTB_Temp.Text.EndsWith("\n")) RTB_Temp.AppendText("\n");
             // Text positions here are 1-based (Strings.InStr); cut starts at 0 so the first search
             // begins at position 1. This first loop finds the last line spoken by the host, so
             // only handovers after it are considered.
@@ -54,10 +56,6 @@ public partial class Form1 : System.Windows.Forms.Form {
                 // The search for the end of the line starts at cut + 2 to skip the newline that
                 // begins the matched text.
                 t = Strings.InStr(cut + 2, RTB_Temp.Text, "\n", CompareMethod.Binary);
-                // A handover on the last line may have no line break after it; the text's end
-                // stands in.
-                if (t == 0)
-                    t = RTB_Temp.Text.Length + 1;
                 // The word "token(s) from" must come before the end of that same line; otherwise
                 // the last handover was something else.
                 if (i < t & i > 0) {

@@ -33,6 +33,8 @@ namespace BingoHost
                 {
                     string bufferText = Conversions.ToString(buffer);
                     RTB_Temp.Text = DapiGetText(ref bufferText, Strings.Len(RuntimeHelpers.GetObjectValue(buffer)), 5000);
+                    // The client's last line may have no line break after it, which the parsing below looks for
+                    if (!RTB_Temp.Text.EndsWith("\n")) RTB_Temp.AppendText("\n");
                     lastFound = 0;
                     startIndex = 1;
                     while (startIndex > 0)
@@ -88,12 +90,6 @@ namespace BingoHost
                         // only if it falls before this newline, otherwise it belongs to a later
                         // line and the hand-over was not tokens.
                         otherIndex = Strings.InStr(lastFound + 2, RTB_Temp.Text, "\n");
-                        // A hand-over on the last line may have no line break after it; the
-                        // text's end stands in.
-                        if (otherIndex == 0)
-                        {
-                            otherIndex = RTB_Temp.Text.Length + 1;
-                        }
                         if (startIndex < otherIndex & startIndex > 0)
                         {
                             // Strings.Mid is 1-based. This takes the text from the start of the

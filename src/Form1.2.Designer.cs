@@ -391,6 +391,8 @@ namespace BingoHost
 				}
 				if (Timex == 0)
 				{
+					// The client's last line may have no line break after it, which the parsing below looks for
+					if (!RTB_Temp.Text.EndsWith("\n")) RTB_Temp.AppendText("\n");
 					i = Strings.InStr(1, RTB_Temp.Text, HosterName, CompareMethod.Binary);
 					if (i > 0)
 					{
@@ -409,11 +411,6 @@ namespace BingoHost
 						while (l < i)
 						{
 							l = Strings.InStr(k + 1, RTB_Temp.Text, "\n", CompareMethod.Binary);
-							// The marker line can be the last, with no line break after it yet
-							if (l == 0)
-							{
-								l = RTB_Temp.Text.Length + 1;
-							}
 							if (l < i)
 							{
 								k = l;

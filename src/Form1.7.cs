@@ -240,6 +240,8 @@ namespace BingoHost
             {
                 string buffer = Conversions.ToString(obj2);
                 this.RTB_Temp.Text = DapiGetText(ref buffer, Strings.Len(RuntimeHelpers.GetObjectValue(obj2)), 0x1388);
+                // The client's last line may have no line break after it, which the parsing below looks for
+                if (!this.RTB_Temp.Text.EndsWith("\n")) this.RTB_Temp.AppendText("\n");
                 // Finds the last occurrence of the host marker so that only registrations sent
                 // after it are read. When there is none, scanning starts at the first character.
                 int num2 = Strings.InStr(1, this.RTB_Temp.Text, this.HostName + ": " + this.HosterName, CompareMethod.Binary);
@@ -270,11 +272,6 @@ namespace BingoHost
                     {
                         startIndex = num2;
                         num2 = Strings.InStr(num2 + 1, this.RTB_Temp.Text, "\n", CompareMethod.Binary);
-                        // The last line may have no line break after it; the text's end stands in.
-                        if (num2 == 0)
-                        {
-                            num2 = this.RTB_Temp.Text.Length + 1;
-                        }
                     }
                     num4 = Strings.InStr(startIndex, this.RTB_Temp.Text, ": ", CompareMethod.Binary);
                     // The sender part runs from the line start up to the first ": ". Its first
@@ -291,10 +288,6 @@ namespace BingoHost
                             if (Strings.InStr(startIndex, this.RTB_Temp.Text, text1 + " Your cards have been deleted, Please Rereg", CompareMethod.Binary) == 0)
                             {
                                 startIndex = Strings.InStr(startIndex + 1, this.RTB_Temp.Text, "\n", CompareMethod.Binary);
-                                if (startIndex == 0)
-                                {
-                                    startIndex = this.RTB_Temp.Text.Length + 1;
-                                }
                                 // Non-digits are stripped before validation, so separators typed
                                 // between numbers do not matter.
                                 string str = Conversions.ToString(this.ValidBingoCard(Conversions.ToString(this.MakeNumber(Strings.Mid(this.RTB_Temp.Text, num4, startIndex - num4)))));
