@@ -1,9 +1,6 @@
 using System;
-using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -205,7 +202,6 @@ namespace BingoHost
             // GameNames.
             RTB_Temp.Clear();
             int pos;
-            int i;
             int j = GameNames.Length - 1;
             // Each stored game becomes three lines: the name, the code and the delimiter line.
             // LoadGames parses exactly this layout, so both methods must change together.

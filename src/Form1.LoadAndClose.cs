@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
@@ -41,7 +40,6 @@ namespace BingoHost
 
 			// The form opens at the size of GB_Size1.
 			ClientSize = GB_Size1.Size;
-			loaded = 1;
 			string m = "FenbedexsBingoHost";
 			//Setup API
 			DapiStart(ref m);

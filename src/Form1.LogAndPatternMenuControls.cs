@@ -1,12 +1,5 @@
 using System;
-using System.IO.Ports;
-using System.Net;  //for ip address
-using System.Net.Sockets;   //tcp
-
-using System.Drawing;   //for fonts
 using System.Windows.Forms;
-
-
 
 namespace BingoHost
 {

@@ -1,8 +1,5 @@
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic.CompilerServices;
-using Microsoft.VisualBasic;
 
 
 namespace BingoHost

@@ -248,7 +248,6 @@ namespace BingoHost
 			int dispind;
 			string repeatsay;
 			//------------
-			int ua;
 			TimeSpan diff;
 			string thesay;
 			DateTime timestamp;
@@ -620,7 +619,6 @@ namespace BingoHost
 			int i;
 			int winner;
 			int totalcards;
-			string ua;
 			string check_out_ok;
 			check_out_ok = Convert.ToString(true);
 			if(!DapiIsVZThere()) {

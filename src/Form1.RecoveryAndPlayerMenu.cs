@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Data;
 using System.IO;
-using System.Xml.Xsl;
 using Microsoft.VisualBasic;
 
 namespace BingoHost
@@ -21,13 +19,6 @@ namespace BingoHost
 			int purposenull;
 			int purposenull2;
 			int pl1;
-			int pl2;
-			int pl3;
-			int pl4;
-			int pl5;
-			int pl6;
-			int pl7;
-			int pl8;
 			string speakthis;
 
             if (File.Exists(recoverpath + "\\BingoHostRecover.hbu"))

@@ -3,7 +3,6 @@ namespace BingoHost
     using Microsoft.VisualBasic;
     using Microsoft.VisualBasic.CompilerServices;
     using System;
-    using System.Data;
     using System.Drawing;
     using System.IO;
     using System.Runtime.CompilerServices;

@@ -1,11 +1,8 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Drawing;
 using System.IO;
-using System.IO.Ports;
 using System.Windows.Forms;
-using System.Data;
 
 namespace BingoHost
 {

@@ -68,15 +68,9 @@ namespace BingoHost
         private TextBox _TB_Prize4;
         private TextBox _TB_Prize3;
         private Label _Label2;
-        private TextBox _TB_Prize2;
-        private TextBox _TB_Prize1;
-        private GroupBox _GB_Prizes;
-        private Label _Label_NumbersCalled;
         private Label _Label1;
         private Button _Button_Call1Number;
         private Button _Button_ExitSettings;
-        private ListBox _LB_CalledNumbers;
-        private NumericUpDown _NUD_NumberCall;
         private Label _Label_PotHalf;
         private Label _Label_PotFull;
         private Button _Button_AddTOJPPot;
@@ -112,7 +106,6 @@ namespace BingoHost
         private MenuItem _MI_Recover;
         private MenuItem _MI_Exit;
         private Button _Button_NumbersLeft;
-        private Label _Label77;
         private MenuItem _MenuItem4;
         private MenuItem _MI_FreeGame;
         private MenuItem _MI_PotGame;
@@ -125,7 +118,6 @@ namespace BingoHost
         private MenuItem _MI_RemoveAllSets;
         private Label _Label_RoundNo;
         private ToolTip _ToolTip2;
-        private Label _Label76;
         private ContextMenu _ContextMenu_PlayerOptions;
         private MenuItem _MI_ManualBingoCall;
         private MenuItem _MI_ManualJPCall;
@@ -220,7 +212,6 @@ namespace BingoHost
         private Label _Label46;
         private Label _Label48;
         private Label _Label49;
-        private ToolTip _ToolTip1;
         private Label _Label50;
         private Label _Label51;
         private Label _Label52;
@@ -233,7 +224,6 @@ namespace BingoHost
         private Label _Label60;
         private Label _Label61;
         private Label _Label62;
-        private Label _Label_GameEdit24;
         private Label _Label63;
         private Label _Label64;
         private Label _Label65;
@@ -246,7 +236,6 @@ namespace BingoHost
         private Label _Label72;
         private Label _Label73;
         private Label _Label74;
-        private Label _Label_GameEdit23;
         private Label _Label75;
         private Label _Label15;
         private Label _Label13;
@@ -262,7 +251,6 @@ namespace BingoHost
         private Label _UserLabel6;
         private Label _UserLabel4;
         private Label _UserLabel16;
-        private Label _Label_GameEdit25;
         private Label _UserLabel9;
         private Label _UserLabel20;
         private Label _UserLabel19;
@@ -275,7 +263,6 @@ namespace BingoHost
         private Label _UserLabel21;
         private Label _UserLabel2;
         private Label _UserLabel1;
-        private Label _Label_GameEdit22;
         private Label _UserLabel12;
         private Label _UserLabel22;
         private Label _UserLabel17;
@@ -288,7 +275,6 @@ namespace BingoHost
         private Label _UserLabel43;
         private Label _UserLabel48;
         private Label _UserLabel31;
-        private Label _Label_GameEdit21;
         private Label _UserLabel29;
         private Label _UserLabel41;
         private Label _UserLabel34;
@@ -301,7 +287,6 @@ namespace BingoHost
         private Label _UserLabel40;
         private Label _UserLabel35;
         private Label _UserLabel46;
-        private Label _Label_GameEdit19;
         private Label _UserLabel27;
         private Label _UserLabel26;
         private Label _UserLabel37;
@@ -313,7 +298,6 @@ namespace BingoHost
         private Label _UserLabel28;
         private ComboBox _CB_JPGame;
         private RichTextBox _RTB_Temp;
-        private Label _Label_GameEdit18;
         private GroupBox _GB_BingoDisplay;
         private GroupBox _GB_JPDisplay;
         private GroupBox _GB_BingoGame;
@@ -325,7 +309,6 @@ namespace BingoHost
         private Label _Lable_PlayerCard4;
         private Label _Lable_PlayerCard16;
         private Label _Lable_PlayerCard9;
-        private Label _Label_GameEdit20;
         private Label _Lable_PlayerCard20;
         private Label _Lable_PlayerCard19;
         private Label _Lable_PlayerCard5;
@@ -338,7 +321,6 @@ namespace BingoHost
         private Label _Lable_PlayerCard1;
         private Label _Lable_PlayerCard12;
         private Label _Lable_PlayerCard17;
-        private Label _Label_GameEdit17;
         private Label _Lable_PlayerCard7;
         private Label _Lable_PlayerCard14;
         private Label _Lable_PlayerCard3;
@@ -351,41 +333,16 @@ namespace BingoHost
         private Label _NoOfPlayers;
         private Button _Button_GetRegs;
         private Button _Button_AskForRegs;
-        private Label _Label_GameEdit16;
         private Button _Button_ListRegs;
-        private GroupBox _GB_Settings;
-        private GroupBox _GB_EditGames;
         private ComboBox _CB_GameNames;
-        private CheckBox _CB_EditTwisted;
         private Button _Button_SaveGame;
         private Button _Button_ExitGameEditor;
-        private Label _Label_MaxCards;
         private Button _Button_StartFree;
-        private GroupBox _GroupBox_Players;
-        private NumericUpDown _NUD_CardLimit;
-        private RichTextBox _RTB_GameMacro;
-        private Label _Label_GameEdit11;
         private ListBox _LB_Players;
-        private GroupBox _GB_MacroEdit;
-        private RichTextBox _RTB_Macro;
         private NumericUpDown _NUD_Macro;
         private Button _Button_SaveMacro;
         private Button _Button_ExitMacro;
         private Button _Button_TestMacro;
-        private Label _Label_GameEdit1;
-        private Label _Label_GameEdit2;
-        private Label _Label_GameEdit3;
-        private Label _Label_GameEdit4;
-        private Label _Label_GameEdit5;
-        private Label _Label_GameEdit14;
-        private Label _Label_GameEdit8;
-        private Label _Label_GameEdit10;
-        private Label _Label_GameEdit9;
-        private Label _Label_GameEdit6;
-        private Label _Label_GameEdit7;
-        private Label _Label_GameEdit12;
-        private Label _Label_GameEdit15;
-        private Label _Label_GameEdit13;
 
         /// <summary>
         /// Holds the components created for the form, such as timers and tooltips, so they can be
@@ -406,10 +363,6 @@ namespace BingoHost
         /// </summary>
         private TextBox[] Prizearray;
         private string[] PrizeSetsArray;
-        /// <summary>
-        /// An int that defaults to zero until assigned.
-        /// </summary>
-        private int loaded;
         private string recoverpath;
         private string[] GameNames;
         private string[] GameCodes;
@@ -513,20 +466,6 @@ namespace BingoHost
         private DateTime _oddsNow;
         private DateTime _macroStartTime;
         private DateTime _macroNow;
-        private DateTime StaticTime44;
-        private DateTime StaticTime45;
-        private DateTime StaticTime46;
-        private DateTime StaticTime47;
-        private DateTime StaticTime48;
-        private DateTime StaticTime49;
-        private DateTime StaticTime50;
-        private DateTime StaticTime51;
-        private DateTime StaticTime52;
-        private DateTime StaticTime53;
-        private DateTime StaticTime54;
-        private DateTime StaticTime55;
-        private DateTime StaticTime56;
-        private DateTime StaticTime57;
 
         private string version_no = " v" + typeof(Form1).Assembly.GetName().Version;
 
