@@ -35,19 +35,19 @@ namespace BingoHost
             }
             else
             {
-                m = DateAndTime.Now;
+                _checkPotStartTime = DateAndTime.Now;
                 text = "Checking Regs";
                 DapiSpeak(ref text, 5000);
-                ao = DateAndTime.Now;
+                _checkPotNow = DateAndTime.Now;
 
-                timeSpan = ao.Subtract(m);
+                timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                 // Busy-wait on the UI thread paces chat lines at least interval milliseconds
-                // apart. The form does not repaint or take input while it spins. m and ao are
-                // shared fields reused by every pause in this method.
+                // apart. The form does not repaint or take input while it spins. _checkPotStartTime
+                // and _checkPotNow are shared fields reused by every pause in this method.
                 while (timeSpan.TotalMilliseconds < interval)
                 {
-                    ao = DateAndTime.Now;
-                    timeSpan = ao.Subtract(m);
+                    _checkPotNow = DateAndTime.Now;
+                    timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                 }
 
                 // Counts run inside a checked block, so an overflowing card count or bet amount
@@ -79,16 +79,16 @@ namespace BingoHost
                                 // no payment or registration message in the same pass.
                                 if (new decimal(cardCount) > NUD_PotMaxCards.Value)
                                 {
-                                    m = DateAndTime.Now;
+                                    _checkPotStartTime = DateAndTime.Now;
                                     text = LB_Players.Items[index].ToString() + " - " + cardCount.ToString() + " Cards - (*** Over the Limit ***)";
                                     DapiSpeak(ref text, 5000);
                                     checkOk = false;
-                                    ao = DateAndTime.Now;
-                                    timeSpan = ao.Subtract(m);
+                                    _checkPotNow = DateAndTime.Now;
+                                    timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                     while (timeSpan.TotalMilliseconds < interval)
                                     {
-                                        ao = DateAndTime.Now;
-                                        timeSpan = ao.Subtract(m);
+                                        _checkPotNow = DateAndTime.Now;
+                                        timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                     }
                                 }
                                 else
@@ -99,7 +99,7 @@ namespace BingoHost
                                     if (paid == -1)
                                     {
                                         checkOk = false;
-                                        m = DateAndTime.Now;
+                                        _checkPotStartTime = DateAndTime.Now;
                                         if (cardCount == 1)
                                         {
                                             text = LB_Players.Items[index].ToString() + " - Needs to pay for 1 Card";
@@ -110,12 +110,12 @@ namespace BingoHost
                                             text = LB_Players.Items[index].ToString() + " - Needs to pay for " + cardCount.ToString() + " Cards";
                                             DapiSpeak(ref text, 5000);
                                         }
-                                        ao = DateAndTime.Now;
-                                        timeSpan = ao.Subtract(m);
+                                        _checkPotNow = DateAndTime.Now;
+                                        timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                         while (timeSpan.TotalMilliseconds < interval)
                                         {
-                                            ao = DateAndTime.Now;
-                                            timeSpan = ao.Subtract(m);
+                                            _checkPotNow = DateAndTime.Now;
+                                            timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                         }
                                     }
                                     else
@@ -126,7 +126,7 @@ namespace BingoHost
                                         if (cardCount < paid)
                                         {
                                             checkOk = false;
-                                            m = DateAndTime.Now;
+                                            _checkPotStartTime = DateAndTime.Now;
                                             if (paid - cardCount == 1)
                                             {
                                                 text = LB_Players.Items[index].ToString() + " - Needs to Reg 1 more card";
@@ -138,12 +138,12 @@ namespace BingoHost
                                                 DapiSpeak(ref text, 5000);
                                             }
                                             askForRegs = true;
-                                            ao = DateAndTime.Now;
-                                            timeSpan = ao.Subtract(m);
+                                            _checkPotNow = DateAndTime.Now;
+                                            timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                             while (timeSpan.TotalMilliseconds < interval)
                                             {
-                                                ao = DateAndTime.Now;
-                                                timeSpan = ao.Subtract(m);
+                                                _checkPotNow = DateAndTime.Now;
+                                                timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                             }
                                         }
                                         else
@@ -153,7 +153,7 @@ namespace BingoHost
                                             if (cardCount > paid)
                                             {
                                                 checkOk = false;
-                                                m = DateAndTime.Now;
+                                                _checkPotStartTime = DateAndTime.Now;
                                                 if (cardCount - paid == 1)
                                                 {
                                                     text = LB_Players.Items[index].ToString() + " - Needs to pay for 1 more card";
@@ -164,12 +164,12 @@ namespace BingoHost
                                                     text = LB_Players.Items[index].ToString() + " - Needs to pay for  " + (cardCount - paid).ToString() + " more cards";
                                                     DapiSpeak(ref text, 5000);
                                                 }
-                                                ao = DateAndTime.Now;
-                                                timeSpan = ao.Subtract(m);
+                                                _checkPotNow = DateAndTime.Now;
+                                                timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                                 while (timeSpan.TotalMilliseconds < interval)
                                                 {
-                                                    ao = DateAndTime.Now;
-                                                    timeSpan = ao.Subtract(m);
+                                                    _checkPotNow = DateAndTime.Now;
+                                                    timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                                 }
                                             }
                                         }
@@ -186,16 +186,16 @@ namespace BingoHost
                             // as above.
                             if (new decimal(cardCount) > NUD_PotMaxCards.Value)
                             {
-                                m = DateAndTime.Now;
+                                _checkPotStartTime = DateAndTime.Now;
                                 text = LB_Players.Items[index].ToString() + " - " + cardCount.ToString() + " Cards - (*** Over the Limit ***)";
                                 DapiSpeak(ref text, 5000);
                                 checkOk = false;
-                                ao = DateAndTime.Now;
-                                timeSpan = ao.Subtract(m);
+                                _checkPotNow = DateAndTime.Now;
+                                timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                 while (timeSpan.TotalMilliseconds < interval)
                                 {
-                                    ao = DateAndTime.Now;
-                                    timeSpan = ao.Subtract(m);
+                                    _checkPotNow = DateAndTime.Now;
+                                    timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                 }
                             }
                             else
@@ -204,7 +204,7 @@ namespace BingoHost
                                 if (paid == -1)
                                 {
                                     checkOk = false;
-                                    m = DateAndTime.Now;
+                                    _checkPotStartTime = DateAndTime.Now;
                                     if (cardCount == 1)
                                     {
                                         text = LB_Players.Items[index].ToString() + " - Needs to pay for 1 Card";
@@ -215,12 +215,12 @@ namespace BingoHost
                                         text = LB_Players.Items[index].ToString() + " - Needs to pay for " + cardCount.ToString() + " Cards";
                                         DapiSpeak(ref text, 5000);
                                     }
-                                    ao = DateAndTime.Now;
-                                    timeSpan = ao.Subtract(m);
+                                    _checkPotNow = DateAndTime.Now;
+                                    timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                     while (timeSpan.TotalMilliseconds < interval)
                                     {
-                                        ao = DateAndTime.Now;
-                                        timeSpan = ao.Subtract(m);
+                                        _checkPotNow = DateAndTime.Now;
+                                        timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                     }
                                 }
                                 else
@@ -229,7 +229,7 @@ namespace BingoHost
                                     if (cardCount < paid)
                                     {
                                         checkOk = false;
-                                        m = DateAndTime.Now;
+                                        _checkPotStartTime = DateAndTime.Now;
                                         if (paid - cardCount == 1)
                                         {
                                             text = LB_Players.Items[index].ToString() + " - Needs to Reg 1 more card";
@@ -241,12 +241,12 @@ namespace BingoHost
                                             DapiSpeak(ref text, 5000);
                                         }
                                         askForRegs = true;
-                                        ao = DateAndTime.Now;
-                                        timeSpan = ao.Subtract(m);
+                                        _checkPotNow = DateAndTime.Now;
+                                        timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                         while (timeSpan.TotalMilliseconds < interval)
                                         {
-                                            ao = DateAndTime.Now;
-                                            timeSpan = ao.Subtract(m);
+                                            _checkPotNow = DateAndTime.Now;
+                                            timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                         }
                                     }
                                     else
@@ -254,7 +254,7 @@ namespace BingoHost
                                         if (cardCount > paid)
                                         {
                                             checkOk = false;
-                                            m = DateAndTime.Now;
+                                            _checkPotStartTime = DateAndTime.Now;
                                             if (cardCount - paid == 1)
                                             {
                                                 text = LB_Players.Items[index].ToString() + " - Needs to pay for 1 more card";
@@ -265,12 +265,12 @@ namespace BingoHost
                                                 text = LB_Players.Items[index].ToString() + " - Needs to pay for  " + (cardCount - paid).ToString() + " more cards";
                                                 DapiSpeak(ref text, 5000);
                                             }
-                                            ao = DateAndTime.Now;
-                                            timeSpan = ao.Subtract(m);
+                                            _checkPotNow = DateAndTime.Now;
+                                            timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                             while (timeSpan.TotalMilliseconds < interval)
                                             {
-                                                ao = DateAndTime.Now;
-                                                timeSpan = ao.Subtract(m);
+                                                _checkPotNow = DateAndTime.Now;
+                                                timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                                             }
                                         }
                                     }
@@ -288,7 +288,7 @@ namespace BingoHost
                         if (Array.IndexOf(PlayerName, RuntimeHelpers.GetObjectValue(BetName.GetValue(index))) == -1)
                         {
                             checkOk = false;
-                            m = DateAndTime.Now;
+                            _checkPotStartTime = DateAndTime.Now;
                             // Bet text starting with "1 " is read as a one-card bet and gets the
                             // singular message. Any other text is passed through MakeNumber for
                             // the count.
@@ -303,19 +303,19 @@ namespace BingoHost
                                 DapiSpeak(ref text, 5000);
                             }
                             askForRegs = true;
-                            ao = DateAndTime.Now;
-                            timeSpan = ao.Subtract(m);
+                            _checkPotNow = DateAndTime.Now;
+                            timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                             while (timeSpan.TotalMilliseconds < interval)
                             {
-                                ao = DateAndTime.Now;
-                                timeSpan = ao.Subtract(m);
+                                _checkPotNow = DateAndTime.Now;
+                                timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                             }
                         }
                     }
                 }
                 // The closing message decides whether numbers may start. Any single failure keeps
                 // Button_StartNumbers disabled until a later check passes.
-                m = DateAndTime.Now;
+                _checkPotStartTime = DateAndTime.Now;
                 if (checkOk)
                 {
                     text = "Check OK, Time to Play";
@@ -328,14 +328,14 @@ namespace BingoHost
                     DapiSpeak(ref text, 5000);
                     Button_StartNumbers.Enabled = false;
                 }
-                ao = DateAndTime.Now;
-                timeSpan = ao.Subtract(m);
+                _checkPotNow = DateAndTime.Now;
+                timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                 // The wait runs before AskForRegsPOTmode so its chat lines do not crowd the
                 // summary line.
                 while (timeSpan.TotalMilliseconds < interval)
                 {
-                    ao = DateAndTime.Now;
-                    timeSpan = ao.Subtract(m);
+                    _checkPotNow = DateAndTime.Now;
+                    timeSpan = _checkPotNow.Subtract(_checkPotStartTime);
                 }
                 // askForRegs is set only when someone has registered too few cards, not when
                 // someone still has to pay.
@@ -351,8 +351,8 @@ namespace BingoHost
 
         /// <summary>
         /// Same check as CheckRegsPOT, but under odds rules. It uses NUD_OddsMaxCards as the limit
-        /// and n/ap as timing fields. Only the amount that counts as paid is read from the bet text
-        /// differently.
+        /// and _checkOddsStartTime/_checkOddsNow as timing fields. Only the amount that counts as
+        /// paid is read from the bet text differently.
         /// </summary>
         private object CheckRegsODDS()
         {
@@ -374,16 +374,16 @@ namespace BingoHost
             }
             else
             {
-                n = DateAndTime.Now;
+                _checkOddsStartTime = DateAndTime.Now;
                 text = "Checking Regs";
                 DapiSpeak(ref text, 5000);
-                ap = DateAndTime.Now;
+                _checkOddsNow = DateAndTime.Now;
 
-                timeSpan = ap.Subtract(n);
+                timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                 while (timeSpan.TotalMilliseconds < interval)
                 {
-                    ap = DateAndTime.Now;
-                    timeSpan = ap.Subtract(n);
+                    _checkOddsNow = DateAndTime.Now;
+                    timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                 }
 
                 checked
@@ -405,16 +405,16 @@ namespace BingoHost
                             {
                                 if (new decimal(cardCount) > NUD_OddsMaxCards.Value)
                                 {
-                                    n = DateAndTime.Now;
+                                    _checkOddsStartTime = DateAndTime.Now;
                                     text = LB_Players.Items[index].ToString() + " - " + cardCount.ToString() + " Cards - (*** Over the Limit ***)";
                                     DapiSpeak(ref text, 5000);
                                     checkOk = false;
-                                    ap = DateAndTime.Now;
-                                    timeSpan = ap.Subtract(n);
+                                    _checkOddsNow = DateAndTime.Now;
+                                    timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                     while (timeSpan.TotalMilliseconds < interval)
                                     {
-                                        ap = DateAndTime.Now;
-                                        timeSpan = ap.Subtract(n);
+                                        _checkOddsNow = DateAndTime.Now;
+                                        timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                     }
                                 }
                                 else
@@ -423,7 +423,7 @@ namespace BingoHost
                                     if (paid == -1)
                                     {
                                         checkOk = false;
-                                        n = DateAndTime.Now;
+                                        _checkOddsStartTime = DateAndTime.Now;
                                         if (cardCount == 1)
                                         {
                                             text = LB_Players.Items[index].ToString() + " - Needs to pay for 1 Card";
@@ -434,12 +434,12 @@ namespace BingoHost
                                             text = LB_Players.Items[index].ToString() + " - Needs to pay for " + cardCount.ToString() + " Cards";
                                             DapiSpeak(ref text, 5000);
                                         }
-                                        ap = DateAndTime.Now;
-                                        timeSpan = ap.Subtract(n);
+                                        _checkOddsNow = DateAndTime.Now;
+                                        timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                         while (timeSpan.TotalMilliseconds < interval)
                                         {
-                                            ap = DateAndTime.Now;
-                                            timeSpan = ap.Subtract(n);
+                                            _checkOddsNow = DateAndTime.Now;
+                                            timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                         }
                                     }
                                     else
@@ -459,7 +459,7 @@ namespace BingoHost
                                         if (cardCount < paid)
                                         {
                                             checkOk = false;
-                                            n = DateAndTime.Now;
+                                            _checkOddsStartTime = DateAndTime.Now;
                                             if (paid - cardCount == 1)
                                             {
                                                 text = LB_Players.Items[index].ToString() + " - Needs to Reg 1 more card";
@@ -471,12 +471,12 @@ namespace BingoHost
                                                 DapiSpeak(ref text, 5000);
                                             }
                                             askForRegs = true;
-                                            ap = DateAndTime.Now;
-                                            timeSpan = ap.Subtract(n);
+                                            _checkOddsNow = DateAndTime.Now;
+                                            timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                             while (timeSpan.TotalMilliseconds < interval)
                                             {
-                                                ap = DateAndTime.Now;
-                                                timeSpan = ap.Subtract(n);
+                                                _checkOddsNow = DateAndTime.Now;
+                                                timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                             }
                                         }
                                         else
@@ -484,7 +484,7 @@ namespace BingoHost
                                             if (cardCount > paid)
                                             {
                                                 checkOk = false;
-                                                n = DateAndTime.Now;
+                                                _checkOddsStartTime = DateAndTime.Now;
                                                 if (cardCount - paid == 1)
                                                 {
                                                     text = LB_Players.Items[index].ToString() + " - Needs to pay for 1 more card";
@@ -495,12 +495,12 @@ namespace BingoHost
                                                     text = LB_Players.Items[index].ToString() + " - Needs to pay for  " + (cardCount - paid).ToString() + " more cards";
                                                     DapiSpeak(ref text, 5000);
                                                 }
-                                                ap = DateAndTime.Now;
-                                                timeSpan = ap.Subtract(n);
+                                                _checkOddsNow = DateAndTime.Now;
+                                                timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                                 while (timeSpan.TotalMilliseconds < interval)
                                                 {
-                                                    ap = DateAndTime.Now;
-                                                    timeSpan = ap.Subtract(n);
+                                                    _checkOddsNow = DateAndTime.Now;
+                                                    timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                                 }
                                             }
                                         }
@@ -513,16 +513,16 @@ namespace BingoHost
                         {
                             if (new decimal(cardCount) > NUD_OddsMaxCards.Value)
                             {
-                                n = DateAndTime.Now;
+                                _checkOddsStartTime = DateAndTime.Now;
                                 text = LB_Players.Items[index].ToString() + " - " + cardCount.ToString() + " Cards - (*** Over the Limit ***)";
                                 DapiSpeak(ref text, 5000);
                                 checkOk = false;
-                                ap = DateAndTime.Now;
-                                timeSpan = ap.Subtract(n);
+                                _checkOddsNow = DateAndTime.Now;
+                                timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                 while (timeSpan.TotalMilliseconds < interval)
                                 {
-                                    ap = DateAndTime.Now;
-                                    timeSpan = ap.Subtract(n);
+                                    _checkOddsNow = DateAndTime.Now;
+                                    timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                 }
                             }
                             else
@@ -531,7 +531,7 @@ namespace BingoHost
                                 if (paid == -1)
                                 {
                                     checkOk = false;
-                                    n = DateAndTime.Now;
+                                    _checkOddsStartTime = DateAndTime.Now;
                                     if (cardCount == 1)
                                     {
                                         text = LB_Players.Items[index].ToString() + " - Needs to pay for 1 Card";
@@ -542,12 +542,12 @@ namespace BingoHost
                                         text = LB_Players.Items[index].ToString() + " - Needs to pay for " + cardCount.ToString() + " Cards";
                                         DapiSpeak(ref text, 5000);
                                     }
-                                    ap = DateAndTime.Now;
-                                    timeSpan = ap.Subtract(n);
+                                    _checkOddsNow = DateAndTime.Now;
+                                    timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                     while (timeSpan.TotalMilliseconds < interval)
                                     {
-                                        ap = DateAndTime.Now;
-                                        timeSpan = ap.Subtract(n);
+                                        _checkOddsNow = DateAndTime.Now;
+                                        timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                     }
                                 }
                                 else
@@ -560,7 +560,7 @@ namespace BingoHost
                                     if (cardCount < paid)
                                     {
                                         checkOk = false;
-                                        n = DateAndTime.Now;
+                                        _checkOddsStartTime = DateAndTime.Now;
                                         if (paid - cardCount == 1)
                                         {
                                             text = LB_Players.Items[index].ToString() + " - Needs to Reg 1 more card";
@@ -572,12 +572,12 @@ namespace BingoHost
                                             DapiSpeak(ref text, 5000);
                                         }
                                         askForRegs = true;
-                                        ap = DateAndTime.Now;
-                                        timeSpan = ap.Subtract(n);
+                                        _checkOddsNow = DateAndTime.Now;
+                                        timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                         while (timeSpan.TotalMilliseconds < interval)
                                         {
-                                            ap = DateAndTime.Now;
-                                            timeSpan = ap.Subtract(n);
+                                            _checkOddsNow = DateAndTime.Now;
+                                            timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                         }
                                     }
                                     else
@@ -585,7 +585,7 @@ namespace BingoHost
                                         if (cardCount > paid)
                                         {
                                             checkOk = false;
-                                            n = DateAndTime.Now;
+                                            _checkOddsStartTime = DateAndTime.Now;
                                             if (cardCount - paid == 1)
                                             {
                                                 text = LB_Players.Items[index].ToString() + " - Needs to pay for 1 more card";
@@ -596,12 +596,12 @@ namespace BingoHost
                                                 text = LB_Players.Items[index].ToString() + " - Needs to pay for  " + (cardCount - paid).ToString() + " more cards";
                                                 DapiSpeak(ref text, 5000);
                                             }
-                                            ap = DateAndTime.Now;
-                                            timeSpan = ap.Subtract(n);
+                                            _checkOddsNow = DateAndTime.Now;
+                                            timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                             while (timeSpan.TotalMilliseconds < interval)
                                             {
-                                                ap = DateAndTime.Now;
-                                                timeSpan = ap.Subtract(n);
+                                                _checkOddsNow = DateAndTime.Now;
+                                                timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                                             }
                                         }
                                     }
@@ -616,7 +616,7 @@ namespace BingoHost
                         if (Array.IndexOf(PlayerName, RuntimeHelpers.GetObjectValue(BetName.GetValue(index))) == -1)
                         {
                             checkOk = false;
-                            n = DateAndTime.Now;
+                            _checkOddsStartTime = DateAndTime.Now;
                             if (StringType.StrCmp(Strings.Mid(Conversions.ToString(BetType.GetValue(index)), 1, 2), "1 ", false) == 0)
                             {
                                 text = Conversions.ToString(ObjectType.AddObj(BetName.GetValue(index), " - Needs to register 1 card"));
@@ -633,17 +633,17 @@ namespace BingoHost
                                 DapiSpeak(ref text, 5000);
                             }
                             askForRegs = true;
-                            ap = DateAndTime.Now;
-                            timeSpan = ap.Subtract(n);
+                            _checkOddsNow = DateAndTime.Now;
+                            timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                             while (timeSpan.TotalMilliseconds < interval)
                             {
-                                ap = DateAndTime.Now;
-                                timeSpan = ap.Subtract(n);
+                                _checkOddsNow = DateAndTime.Now;
+                                timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                             }
                         }
                     }
                 }
-                n = DateAndTime.Now;
+                _checkOddsStartTime = DateAndTime.Now;
                 if (checkOk)
                 {
                     text = "Check OK, Time to Play";
@@ -656,12 +656,12 @@ namespace BingoHost
                     DapiSpeak(ref text, 5000);
                     Button_StartNumbers.Enabled = false;
                 }
-                ap = DateAndTime.Now;
-                timeSpan = ap.Subtract(n);
+                _checkOddsNow = DateAndTime.Now;
+                timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                 while (timeSpan.TotalMilliseconds < interval)
                 {
-                    ap = DateAndTime.Now;
-                    timeSpan = ap.Subtract(n);
+                    _checkOddsNow = DateAndTime.Now;
+                    timeSpan = _checkOddsNow.Subtract(_checkOddsStartTime);
                 }
                 if (askForRegs)
                 {
@@ -733,7 +733,7 @@ namespace BingoHost
             }
             else
             {
-                o = DateAndTime.Now;
+                _listFreeStartTime = DateAndTime.Now;
 
                 // Mid is 1-based, so the text from the 17th character on is taken as the player
                 // count. This relies on the fixed prefix of the NoOfPlayers label. The card total
@@ -741,13 +741,13 @@ namespace BingoHost
                 string prompt = "There are " + Strings.Mid(NoOfPlayers.Text, 17).ToString() + 
                     " Players, with a total of " + LB_Players.Items.Count.ToString() + " Cards";
                 DapiSpeak(ref prompt, 5000);
-                aq = DateAndTime.Now;
-                timeSpan = aq.Subtract(o);
+                _listFreeNow = DateAndTime.Now;
+                timeSpan = _listFreeNow.Subtract(_listFreeStartTime);
 
                 while (timeSpan.TotalMilliseconds < interval)
                 {
-                    aq = DateAndTime.Now;
-                    timeSpan = aq.Subtract(o);
+                    _listFreeNow = DateAndTime.Now;
+                    timeSpan = _listFreeNow.Subtract(_listFreeStartTime);
                 }
 
                 cardCount = 1;
@@ -767,7 +767,7 @@ namespace BingoHost
                             }
                             else
                             {
-                                o = DateAndTime.Now;
+                                _listFreeStartTime = DateAndTime.Now;
                                 // Below the limit the remaining allowance is announced. With a
                                 // limit of 5 and 2 cards, this gives "2 Cards (May Register 3
                                 // More)".
@@ -809,12 +809,12 @@ namespace BingoHost
                                         }
                                     }
                                 }
-                                aq = DateAndTime.Now;
-                                timeSpan = aq.Subtract(o);
+                                _listFreeNow = DateAndTime.Now;
+                                timeSpan = _listFreeNow.Subtract(_listFreeStartTime);
                                 while (timeSpan.TotalMilliseconds < interval)
                                 {
-                                    aq = DateAndTime.Now;
-                                    timeSpan = aq.Subtract(o);
+                                    _listFreeNow = DateAndTime.Now;
+                                    timeSpan = _listFreeNow.Subtract(_listFreeStartTime);
                                 }
                                 // Reset to 1 because the next entry begins the next player's run.
                                 cardCount = 1;
@@ -824,7 +824,7 @@ namespace BingoHost
                         {
                             // Handles the final run, which has no following entry to trigger the
                             // branch above.
-                            o = DateAndTime.Now;
+                            _listFreeStartTime = DateAndTime.Now;
                             if (decimal.Compare(new decimal(cardCount), NUD_CardLimit.Value) < 0)
                             {
                                 if (cardCount == 1)
@@ -859,12 +859,12 @@ namespace BingoHost
                                     }
                                 }
                             }
-                            aq = DateAndTime.Now;
-                            timeSpan = aq.Subtract(o);
+                            _listFreeNow = DateAndTime.Now;
+                            timeSpan = _listFreeNow.Subtract(_listFreeStartTime);
                             while (timeSpan.TotalMilliseconds < interval)
                             {
-                                aq = DateAndTime.Now;
-                                timeSpan = aq.Subtract(o);
+                                _listFreeNow = DateAndTime.Now;
+                                timeSpan = _listFreeNow.Subtract(_listFreeStartTime);
                             }
                         }
                     }

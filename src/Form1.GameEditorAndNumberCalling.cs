@@ -426,40 +426,40 @@ namespace BingoHost
 							HostCut = HostCut + PrizeValue - SubtractedPrize + DonatedToPot;
 							Label_HostCut.Text = Conversions.ToString(HostCut);
 						}
-						time2 = DateAndTime.Now;
+						_startNumbersStartTime = DateAndTime.Now;
 						string TalkText = "*** Starting New Game ***";
 						DapiSpeak(ref TalkText, 5000);
-						timeStop0 = DateAndTime.Now;
-						TimeSpan ellapsed = timeStop0.Subtract(time2);
+						_startNumbersNow = DateAndTime.Now;
+						TimeSpan ellapsed = _startNumbersNow.Subtract(_startNumbersStartTime);
 						// Waits in a busy loop so the next speech does not start until interval ms
 						// after the last one began; the UI does not respond during this wait.
 						while (ellapsed.TotalMilliseconds < (double)interval)
 						{
-							timeStop0 = DateAndTime.Now;
-							ellapsed = timeStop0.Subtract(time2);
+							_startNumbersNow = DateAndTime.Now;
+							ellapsed = _startNumbersNow.Subtract(_startNumbersStartTime);
 						}
-						time2 = DateAndTime.Now;
+						_startNumbersStartTime = DateAndTime.Now;
 						TalkText = "The 1st Number is ....";
 						DapiSpeak(ref TalkText, 5000);
-						timeStop0 = DateAndTime.Now;
-						ellapsed = timeStop0.Subtract(time2);
+						_startNumbersNow = DateAndTime.Now;
+						ellapsed = _startNumbersNow.Subtract(_startNumbersStartTime);
 						while (ellapsed.TotalMilliseconds < (double)interval)
 						{
-							timeStop0 = DateAndTime.Now;
-							ellapsed = timeStop0.Subtract(time2);
+							_startNumbersNow = DateAndTime.Now;
+							ellapsed = _startNumbersNow.Subtract(_startNumbersStartTime);
 						}
 					}
 					else
 					{
-						time2 = DateAndTime.Now;
+						_startNumbersStartTime = DateAndTime.Now;
 						string TalkText = "Continuing Game";
 						DapiSpeak(ref TalkText, 5000);
-						timeStop0 = DateAndTime.Now;
-						TimeSpan ellapsed = timeStop0.Subtract(time2);
+						_startNumbersNow = DateAndTime.Now;
+						TimeSpan ellapsed = _startNumbersNow.Subtract(_startNumbersStartTime);
 						while (ellapsed.TotalMilliseconds < (double)interval)
 						{
-							timeStop0 = DateAndTime.Now;
-							ellapsed = timeStop0.Subtract(time2);
+							_startNumbersNow = DateAndTime.Now;
+							ellapsed = _startNumbersNow.Subtract(_startNumbersStartTime);
 						}
 					}
 					LB_Failsafe.Items.Clear();
@@ -492,28 +492,28 @@ namespace BingoHost
 				{
 					if (MI_AutoSayRemaining.Checked && LB_CalledNumbers.Items.Count < 75)
 					{
-						time3 = DateAndTime.Now;
+						_stopNumbersStartTime = DateAndTime.Now;
 						string TalkText = "There are " + (75 - LB_CalledNumbers.Items.Count).ToString() + " Numbers Remaining";
 						DapiSpeak(ref TalkText, 5000);
-						timeStop2 = DateAndTime.Now;
-						TimeSpan ellapsed = timeStop2.Subtract(time3);
+						_stopNumbersNow = DateAndTime.Now;
+						TimeSpan ellapsed = _stopNumbersNow.Subtract(_stopNumbersStartTime);
 						while (ellapsed.TotalMilliseconds < (double)interval)
 						{
-							timeStop2 = DateAndTime.Now;
-							ellapsed = timeStop2.Subtract(time3);
+							_stopNumbersNow = DateAndTime.Now;
+							ellapsed = _stopNumbersNow.Subtract(_stopNumbersStartTime);
 						}
 					}
 					else if (LB_CalledNumbers.Items.Count > 74)
 					{
-						time3 = DateAndTime.Now;
+						_stopNumbersStartTime = DateAndTime.Now;
 						string TalkText = "** All Numbers Called **";
 						DapiSpeak(ref TalkText, 5000);
-						timeStop2 = DateAndTime.Now;
-						TimeSpan ellapsed = timeStop2.Subtract(time3);
+						_stopNumbersNow = DateAndTime.Now;
+						TimeSpan ellapsed = _stopNumbersNow.Subtract(_stopNumbersStartTime);
 						while (ellapsed.TotalMilliseconds < (double)interval)
 						{
-							timeStop2 = DateAndTime.Now;
-							ellapsed = timeStop2.Subtract(time3);
+							_stopNumbersNow = DateAndTime.Now;
+							ellapsed = _stopNumbersNow.Subtract(_stopNumbersStartTime);
 						}
 						Button_StartFree.Enabled = true;
 						Button_PotGame.Enabled = true;

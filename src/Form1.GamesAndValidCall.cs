@@ -588,19 +588,19 @@ namespace BingoHost
             else
             {
                 Enabled = false;
-                a = Conversions.ToDate(DateAndTime.Now);
+                _askStartTime = Conversions.ToDate(DateAndTime.Now);
                 string messagestring = "*** Starting New Game ***";
                 DapiSpeak(ref messagestring, 5000);
-                ad = Conversions.ToDate(DateAndTime.Now);
+                _askNow = Conversions.ToDate(DateAndTime.Now);
                 TimeSpan f;
-                f = ad.Subtract(a);
+                f = _askNow.Subtract(_askStartTime);
                 // This spins on the UI thread until interval milliseconds have passed since the
                 // speech call began, spacing this message from whatever follows. The wait is timed
                 // from before DapiSpeak, so any time spent inside that call counts toward it.
                 while (f.TotalMilliseconds < interval)
                 {
-                    ad = Conversions.ToDate(DateAndTime.Now);
-                    f = ad.Subtract(a);
+                    _askNow = Conversions.ToDate(DateAndTime.Now);
+                    f = _askNow.Subtract(_askStartTime);
                 }
             }
             Enabled = true;
@@ -609,55 +609,55 @@ namespace BingoHost
         // Function for ask for regs in free mode
         private System.Object AskForRegsFREEMode()
         {
-            // b is reset before every message, so each of the four announcements gets its own
+            // _freeStartTime is reset before every message, so each of the four announcements gets its own
             // interval wait, measured from the start of its speech call.
-            b = Conversions.ToDate(DateAndTime.Now);
+            _freeStartTime = Conversions.ToDate(DateAndTime.Now);
             object ReturnValue = default;
             TimeSpan f;
             string messagestring = "*** Starting New Game ***";
             DapiSpeak(ref messagestring, 5000);
-            ae = Conversions.ToDate(DateAndTime.Now);
-            f = ae.Subtract(b);
+            _freeNow = Conversions.ToDate(DateAndTime.Now);
+            f = _freeNow.Subtract(_freeStartTime);
             while (f.TotalMilliseconds < interval)
             {
-                ae = Conversions.ToDate(DateAndTime.Now);
-                f = ae.Subtract(b);
+                _freeNow = Conversions.ToDate(DateAndTime.Now);
+                f = _freeNow.Subtract(_freeStartTime);
             }
-            b = Conversions.ToDate(DateAndTime.Now);
+            _freeStartTime = Conversions.ToDate(DateAndTime.Now);
             // HostName is spoken inside quotes as it stands, so an empty name is read out as empty
             // quotes.
             messagestring = "Your Host is '" + HostName + "' and the game mode is FREE";
             DapiSpeak(ref messagestring, 5000);
-            ae = Conversions.ToDate(DateAndTime.Now);
-            f = ae.Subtract(b);
+            _freeNow = Conversions.ToDate(DateAndTime.Now);
+            f = _freeNow.Subtract(_freeStartTime);
             while (f.TotalMilliseconds < interval)
             {
-                ae = Conversions.ToDate(DateAndTime.Now);
-                f = ae.Subtract(b);
+                _freeNow = Conversions.ToDate(DateAndTime.Now);
+                f = _freeNow.Subtract(_freeStartTime);
             }
-            b = Conversions.ToDate(DateAndTime.Now);
+            _freeStartTime = Conversions.ToDate(DateAndTime.Now);
             // The limit is read from NUD_CardLimit at announcement time, so changing it later does
             // not change what was spoken.
             messagestring = "There is a " + NUD_CardLimit.Value + " Card Limit";
             DapiSpeak(ref messagestring, 5000);
-            ae = Conversions.ToDate(DateAndTime.Now);
-            f = ae.Subtract(b);
+            _freeNow = Conversions.ToDate(DateAndTime.Now);
+            f = _freeNow.Subtract(_freeStartTime);
             while (f.TotalMilliseconds < interval)
             {
-                ae = Conversions.ToDate(DateAndTime.Now);
-                f = ae.Subtract(b);
+                _freeNow = Conversions.ToDate(DateAndTime.Now);
+                f = _freeNow.Subtract(_freeStartTime);
             }
-            b = Conversions.ToDate(DateAndTime.Now);
+            _freeStartTime = Conversions.ToDate(DateAndTime.Now);
             // RoundNumber is only read here. Advancing it is left to other code, so it must
             // already hold the new round before this is called.
             messagestring = "Register your cards Now for Round " + RoundNumber;
             DapiSpeak(ref messagestring, 5000);
-            ae = Conversions.ToDate(DateAndTime.Now);
-            f = ae.Subtract(b);
+            _freeNow = Conversions.ToDate(DateAndTime.Now);
+            f = _freeNow.Subtract(_freeStartTime);
             while (f.TotalMilliseconds < interval)
             {
-                ae = Conversions.ToDate(DateAndTime.Now);
-                f = ae.Subtract(b);
+                _freeNow = Conversions.ToDate(DateAndTime.Now);
+                f = _freeNow.Subtract(_freeStartTime);
             }
             // This always returns null; callers only rely on the side effects.
             return ReturnValue;

@@ -14,16 +14,16 @@ namespace BingoHost
                 Interaction.MsgBox("VZones is not running");
                 return functionReturnValue;
             }
-            p = DateAndTime.Now;
+            _listPotStartTime = DateAndTime.Now;
             // Mid is 1-based, so this speaks the player-count label from its 17th character
             // onward, skipping the fixed caption text in front of the number.
             string header = "There are " + Strings.Mid(NoOfPlayers.Text, 17) + " Players, with a total of " + LB_Players.Items.Count + " Cards";
             DapiSpeak(ref header, 5000);
             // Busy-wait pacing: spins the UI thread until the interval in milliseconds has passed
-            // since p. The form stays unresponsive during the wait, and each spoken line is spaced
+            // since _listPotStartTime. The form stays unresponsive during the wait, and each spoken line is spaced
             // at least this far apart.
-            while (ar.Subtract(p).TotalMilliseconds < interval) {
-                ar = DateAndTime.Now;
+            while (_listPotNow.Subtract(_listPotStartTime).TotalMilliseconds < interval) {
+                _listPotNow = DateAndTime.Now;
             }
             // Run-length count over LB_Players. This only works if equal names sit next to each
             // other, since each card adds one entry and a run of entries is one player. cnt starts
@@ -45,7 +45,7 @@ namespace BingoHost
                     else {
                         // The pacing wait below measures from this moment, so speaking time counts
                         // toward the interval.
-                        p = DateAndTime.Now;
+                        _listPotStartTime = DateAndTime.Now;
                         // The card limit is checked before payment, so a player over the limit
                         // gets only this warning, whatever they paid.
                         if ((cnt > NUD_PotMaxCards.Value)) {
@@ -129,9 +129,9 @@ namespace BingoHost
                                 }
                             }
                         }
-                        ar = DateAndTime.Now;
-                        while (ar.Subtract(p).TotalMilliseconds < interval) {
-                            ar = DateAndTime.Now;
+                        _listPotNow = DateAndTime.Now;
+                        while (_listPotNow.Subtract(_listPotStartTime).TotalMilliseconds < interval) {
+                            _listPotNow = DateAndTime.Now;
                         }
                         // Reset for the next player's run. This happens only after the run is
                         // spoken, so the first entry of the new run counts as one.
@@ -141,7 +141,7 @@ namespace BingoHost
                 else {
                     // The final entry flushes whatever run is still open, using the same
                     // announcement rules as a name change above.
-                    p = DateAndTime.Now;
+                    _listPotStartTime = DateAndTime.Now;
                     if ((cnt > NUD_PotMaxCards.Value)) {
                         string msg = LB_Players.Items[i] + " - " + cnt + " Cards - (*** Over the Limit ***)";
                         DapiSpeak(ref msg, 5000);
@@ -211,9 +211,9 @@ namespace BingoHost
                             }
                         }
                     }
-                    ar = DateAndTime.Now;
-                    while (ar.Subtract(p).TotalMilliseconds < interval) {
-                        ar = DateAndTime.Now;
+                    _listPotNow = DateAndTime.Now;
+                    while (_listPotNow.Subtract(_listPotStartTime).TotalMilliseconds < interval) {
+                        _listPotNow = DateAndTime.Now;
                     }
                 }
             }
@@ -237,11 +237,11 @@ namespace BingoHost
                 Interaction.MsgBox("VZones is not running");
                 return functionReturnValue;
             }
-            q = DateAndTime.Now;
+            _listOddsStartTime = DateAndTime.Now;
             string header = "There are " + Strings.Mid(NoOfPlayers.Text, 17) + " Players, with a total of " + LB_Players.Items.Count + " Cards";
             DapiSpeak(ref header, 5000);
-            while (at.Subtract(q).TotalMilliseconds < interval) {
-                at = DateAndTime.Now;
+            while (_listOddsNow.Subtract(_listOddsStartTime).TotalMilliseconds < interval) {
+                _listOddsNow = DateAndTime.Now;
             }
             // id serves twice per player: first as the index into BetName, then as the paid card
             // count.
@@ -254,7 +254,7 @@ namespace BingoHost
                         cnt += 1;
                     }
                     else {
-                        q = DateAndTime.Now;
+                        _listOddsStartTime = DateAndTime.Now;
                         if ((cnt > NUD_OddsMaxCards.Value)) {
                             string msg = LB_Players.Items[i] + " - " + cnt + " Cards - (*** Over the Limit ***)";
                             DapiSpeak(ref msg, 5000);
@@ -339,15 +339,15 @@ namespace BingoHost
                                 }
                             }
                         }
-                        at = DateAndTime.Now;
-                        while (at.Subtract(q).TotalMilliseconds < interval) {
-                            at = DateAndTime.Now;
+                        _listOddsNow = DateAndTime.Now;
+                        while (_listOddsNow.Subtract(_listOddsStartTime).TotalMilliseconds < interval) {
+                            _listOddsNow = DateAndTime.Now;
                         }
                         cnt = 1;
                     }
                 }
                 else {
-                    q = DateAndTime.Now;
+                    _listOddsStartTime = DateAndTime.Now;
                     if ((cnt > NUD_OddsMaxCards.Value)) {
                         string msg = LB_Players.Items[i] + " - " + cnt + " Cards - (*** Over the Limit ***)";
                         DapiSpeak(ref msg, 5000);
@@ -430,9 +430,9 @@ namespace BingoHost
                             }
                         }
                     }
-                    at = DateAndTime.Now;
-                    while (at.Subtract(q).TotalMilliseconds < interval) {
-                        at = DateAndTime.Now;
+                    _listOddsNow = DateAndTime.Now;
+                    while (_listOddsNow.Subtract(_listOddsStartTime).TotalMilliseconds < interval) {
+                        _listOddsNow = DateAndTime.Now;
                     }
                 }
             }
@@ -454,11 +454,11 @@ namespace BingoHost
                 Interaction.MsgBox("VZones is not running");
                 return functionReturnValue;
             }
-            r = DateAndTime.Now;
+            _listStartTime = DateAndTime.Now;
             string header = "There are " + Strings.Mid(NoOfPlayers.Text, 17) + " Players, with a total of " + LB_Players.Items.Count + " Cards";
             DapiSpeak(ref header, 5000);
-            while (au.Subtract(r).TotalMilliseconds < interval) {
-                au = DateAndTime.Now;
+            while (_listNow.Subtract(_listStartTime).TotalMilliseconds < interval) {
+                _listNow = DateAndTime.Now;
             }
             int cnt = 1, cnt2 = 0;
             int loopMax = LB_Players.Items.Count - 1;
@@ -468,7 +468,7 @@ namespace BingoHost
                         cnt += 1;
                     }
                     else {
-                        r = DateAndTime.Now;
+                        _listStartTime = DateAndTime.Now;
                         if (cnt == 1) {
                             string msg = LB_Players.Items[i] + " - 1 Card";
                             DapiSpeak(ref msg, 5000);
@@ -479,15 +479,15 @@ namespace BingoHost
                             DapiSpeak(ref msg, 5000);
 
                         }
-                        au = DateAndTime.Now;
-                        while (au.Subtract(r).TotalMilliseconds < interval) {
-                            au = DateAndTime.Now;
+                        _listNow = DateAndTime.Now;
+                        while (_listNow.Subtract(_listStartTime).TotalMilliseconds < interval) {
+                            _listNow = DateAndTime.Now;
                         }
                         cnt = 1;
                     }
                 }
                 else {
-                    r = DateAndTime.Now;
+                    _listStartTime = DateAndTime.Now;
                     if (cnt == 1) {
                         string msg = LB_Players.Items[i] + " - 1 Card";
                         DapiSpeak(ref msg, 5000);
@@ -498,21 +498,21 @@ namespace BingoHost
                         DapiSpeak(ref msg, 5000);
 
                     }
-                    au = DateAndTime.Now;
-                    while (au.Subtract(r).TotalMilliseconds < interval) {
-                        au = DateAndTime.Now;
+                    _listNow = DateAndTime.Now;
+                    while (_listNow.Subtract(_listStartTime).TotalMilliseconds < interval) {
+                        _listNow = DateAndTime.Now;
                     }
                 }
             }
             // The footer gets its own pacing wait so the next announcement cannot follow it too
             // quickly.
-            r = DateAndTime.Now;
+            _listStartTime = DateAndTime.Now;
             string footer = " ** End Of List ** ";
             DapiSpeak(ref footer, 5000);
 
-            au = DateAndTime.Now;
-            while (au.Subtract(r).TotalMilliseconds < interval) {
-                au = DateAndTime.Now;
+            _listNow = DateAndTime.Now;
+            while (_listNow.Subtract(_listStartTime).TotalMilliseconds < interval) {
+                _listNow = DateAndTime.Now;
             }
             return functionReturnValue;
         }
@@ -528,13 +528,13 @@ namespace BingoHost
                 Button_AnnouncePrizes.Enabled = true;
                 return;
             }
-            s = DateAndTime.Now;
+            _prizesStartTime = DateAndTime.Now;
             string intro = "The prizes this round are :-";
             DapiSpeak(ref intro, 5000);
 
-            av = DateAndTime.Now;
-            while (av.Subtract(s).TotalMilliseconds < interval) {
-                av = DateAndTime.Now;
+            _prizesNow = DateAndTime.Now;
+            while (_prizesNow.Subtract(_prizesStartTime).TotalMilliseconds < interval) {
+                _prizesNow = DateAndTime.Now;
             }
             if (Label_JPAmount.Enabled) {
                 if (Operators.CompareString(Label_JPAmount.Text, "", false) != 0) {
@@ -545,28 +545,28 @@ namespace BingoHost
                         // The amount is announced only when a jackpot game other than <NONE> is
                         // chosen.
                         if (!Prizearray[1].Enabled) {
-                            s = DateAndTime.Now;
+                            _prizesStartTime = DateAndTime.Now;
                             string msg = "Jackpot was not won";
                             DapiSpeak(ref msg, 5000);
 
-                            av = DateAndTime.Now;
-                            while (av.Subtract(s).TotalMilliseconds < interval) {
-                                av = DateAndTime.Now;
+                            _prizesNow = DateAndTime.Now;
+                            while (_prizesNow.Subtract(_prizesStartTime).TotalMilliseconds < interval) {
+                                _prizesNow = DateAndTime.Now;
                             }
                         }
                         else if (Operators.CompareString(CB_JPGame.Text, "<NONE>", false) != 0) {
-                            s = DateAndTime.Now;
+                            _prizesStartTime = DateAndTime.Now;
                             string msg = "Jackpot is - " + Label_JPAmount.Text + "t";
                             DapiSpeak(ref msg, 5000);
 
-                            av = DateAndTime.Now;
-                            while (av.Subtract(s).TotalMilliseconds < interval) {
-                                av = DateAndTime.Now;
+                            _prizesNow = DateAndTime.Now;
+                            while (_prizesNow.Subtract(_prizesStartTime).TotalMilliseconds < interval) {
+                                _prizesNow = DateAndTime.Now;
                             }
                         }
                     }
                     else {
-                        s = DateAndTime.Now;
+                        _prizesStartTime = DateAndTime.Now;
                         // DapiSpeak takes the text by reference, so whatever it leaves in jpText
                         // is written back to the label.
                         Label jpLabel = Label_JPAmount;
@@ -574,9 +574,9 @@ namespace BingoHost
                         DapiSpeak(ref jpText, 5000);
                         jpLabel.Text = jpText;
 
-                        av = DateAndTime.Now;
-                        while (av.Subtract(s).TotalMilliseconds < interval) {
-                            av = DateAndTime.Now;
+                        _prizesNow = DateAndTime.Now;
+                        while (_prizesNow.Subtract(_prizesStartTime).TotalMilliseconds < interval) {
+                            _prizesNow = DateAndTime.Now;
                         }
                     }
                 }
@@ -590,7 +590,7 @@ namespace BingoHost
                     cnt = 8;
                 }
                 else {
-                    s = DateAndTime.Now;
+                    _prizesStartTime = DateAndTime.Now;
                     if (cnt == 1) {
                         string msg = "1st Prize - " + Prizearray[cnt].Text;
                         DapiSpeak(ref msg, 5000);
@@ -613,20 +613,20 @@ namespace BingoHost
                         DapiSpeak(ref msg, 5000);
 
                     }
-                    av = DateAndTime.Now;
-                    while (av.Subtract(s).TotalMilliseconds < interval) {
-                        av = DateAndTime.Now;
+                    _prizesNow = DateAndTime.Now;
+                    while (_prizesNow.Subtract(_prizesStartTime).TotalMilliseconds < interval) {
+                        _prizesNow = DateAndTime.Now;
                     }
                 }
                 cnt += 1;
             } while (!(cnt > 8));
-            s = DateAndTime.Now;
+            _prizesStartTime = DateAndTime.Now;
             string footer = "++ End of List ++";
             DapiSpeak(ref footer, 5000);
 
-            av = DateAndTime.Now;
-            while (av.Subtract(s).TotalMilliseconds < interval) {
-                av = DateAndTime.Now;
+            _prizesNow = DateAndTime.Now;
+            while (_prizesNow.Subtract(_prizesStartTime).TotalMilliseconds < interval) {
+                _prizesNow = DateAndTime.Now;
             }
             // The flag is stored as the string form of true, not as a bool.
             PrizesAnnounced = Conversions.ToString(true);

@@ -309,53 +309,53 @@ public partial class Form1 : System.Windows.Forms.Form {
 			// Non-numeric text (a winner line) is spoken as it stands.
 			if (Operators.ConditionalCompareObjectEqual(Prizearray[1].Text, MakeNumber(Prizearray[1].Text), false)) {
 				if (Operators.ConditionalCompareObjectEqual(Label_JPAmount.Text, MakeNumber(Label_JPAmount.Text), false)) {
-					w = DateAndTime.Now;
+					_potLabelStartTime = DateAndTime.Now;
 					string lll = "The Jackpot is - " + Label_JPAmount.Text + "t";
 					DapiSpeak(ref lll, 5000);
 					// This waits until interval milliseconds have passed since speaking so the
 					// chat lines are spaced out; the UI blocks during the wait.
 					do
-						az = DateAndTime.Now;
-					while ((az - w).TotalMilliseconds < interval);
+						_potLabelNow = DateAndTime.Now;
+					while ((_potLabelNow - _potLabelStartTime).TotalMilliseconds < interval);
 				} else {
-					w = DateAndTime.Now;
+					_potLabelStartTime = DateAndTime.Now;
 					string jackpot = Label_JPAmount.Text;
 					DapiSpeak(ref jackpot, 5000);
 					Label_JPAmount.Text = jackpot;
 					do
-						az = DateAndTime.Now;
-					while ((az - w).TotalMilliseconds < interval);
+						_potLabelNow = DateAndTime.Now;
+					while ((_potLabelNow - _potLabelStartTime).TotalMilliseconds < interval);
 				}
-				w = DateAndTime.Now;
+				_potLabelStartTime = DateAndTime.Now;
 				string pott = "The Pot Is - " + Prizearray[1].Text + "t";
 				DapiSpeak(ref pott, 5000);
 				do
-					az = DateAndTime.Now;
-                while ((az - w).TotalMilliseconds < interval);
+					_potLabelNow = DateAndTime.Now;
+                while ((_potLabelNow - _potLabelStartTime).TotalMilliseconds < interval);
             } else {
                 if (Operators.ConditionalCompareObjectEqual(Label_JPAmount.Text, MakeNumber(Label_JPAmount.Text), false)) {
-                    w = DateAndTime.Now;
+                    _potLabelStartTime = DateAndTime.Now;
                     String cut = "The Jackpot was not won this round";
                     DapiSpeak(ref cut, 5000);
                     do
-                        az = DateAndTime.Now;
-                    while ((az - w).TotalMilliseconds < interval);
+                        _potLabelNow = DateAndTime.Now;
+                    while ((_potLabelNow - _potLabelStartTime).TotalMilliseconds < interval);
                 } else {
-                    w = DateAndTime.Now;
+                    _potLabelStartTime = DateAndTime.Now;
                     String jackpot = Label_JPAmount.Text;
                     DapiSpeak(ref jackpot, 5000);
                     Label_JPAmount.Text = jackpot;
                     do
-                        az = DateAndTime.Now;
-                    while ((az - w).TotalMilliseconds < interval);
+                        _potLabelNow = DateAndTime.Now;
+                    while ((_potLabelNow - _potLabelStartTime).TotalMilliseconds < interval);
                 }
-                w = DateAndTime.Now;
+                _potLabelStartTime = DateAndTime.Now;
                 String potback = Prizearray[1].Text;
                 DapiSpeak(ref potback, 5000);
                 Prizearray[1].Text = potback;
                 do
-                    az = DateAndTime.Now;
-                while ((az - w).TotalMilliseconds < interval);
+                    _potLabelNow = DateAndTime.Now;
+                while ((_potLabelNow - _potLabelStartTime).TotalMilliseconds < interval);
             }
         }
         Enabled = true;

@@ -342,28 +342,28 @@ namespace BingoHost
 				Prizearray[i].Clear();
 				i += 1;
 			} while (i <= 8);
-			u = DateAndTime.Now;
+			_hostStartTime = DateAndTime.Now;
 			DapiSpeak(ref HosterName, 5000);
-			ax = DateAndTime.Now;
-			t = ax.Subtract(u);
+			_hostNow = DateAndTime.Now;
+			t = _hostNow.Subtract(_hostStartTime);
 			while (t.TotalMilliseconds < 250)
 			{
-				ax = DateAndTime.Now;
-				t = ax.Subtract(u);
+				_hostNow = DateAndTime.Now;
+				t = _hostNow.Subtract(_hostStartTime);
 			}
-			u = DateAndTime.Now;
+			_hostStartTime = DateAndTime.Now;
 			string speech = "To download the Card or Hoster, please goto http://www.cardhoster.example";
 			DapiSpeak(ref speech, 5000);
-			ax = DateAndTime.Now;
-			t = ax.Subtract(u);
+			_hostNow = DateAndTime.Now;
+			t = _hostNow.Subtract(_hostStartTime);
 			while (t.TotalSeconds < 1)
 			{
-				ax = DateAndTime.Now;
-				t = ax.Subtract(u);
+				_hostNow = DateAndTime.Now;
+				t = _hostNow.Subtract(_hostStartTime);
 			}
-			u = DateAndTime.Now;
-			ax = DateAndTime.Now;
-			t = ax.Subtract(u);
+			_hostStartTime = DateAndTime.Now;
+			_hostNow = DateAndTime.Now;
+			t = _hostNow.Subtract(_hostStartTime);
 			while (string.Compare(HostName, "Unknown") == 0 && Timex == 0 && t.TotalSeconds < 10)
 			{
 				RTB_Temp.Clear();
@@ -382,8 +382,8 @@ namespace BingoHost
 						buffer = Conversions.ToString(Is_Number);
 						RTB_Temp.Text = DapiGetText(ref buffer, Strings.Len(Is_Number), 5000);
 					}
-					ax = DateAndTime.Now;
-					t = ax.Subtract(u);
+					_hostNow = DateAndTime.Now;
+					t = _hostNow.Subtract(_hostStartTime);
 					if (t.TotalSeconds > 10)
 					{
 						Timex = 1;
@@ -420,8 +420,8 @@ namespace BingoHost
 						HostName = Strings.Mid(RTB_Temp.Text, k + 1, l - k - 1);
 					}
 				}
-				ax = DateAndTime.Now;
-				t = ax.Subtract(u);
+				_hostNow = DateAndTime.Now;
+				t = _hostNow.Subtract(_hostStartTime);
 			}
 			if (Timex == 0 && !(string.Compare(HostName, "Unknown") == 0))
 			{
