@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -95,7 +94,7 @@ namespace BingoHost
                                 {
                                     // Array.IndexOf returns only the first matching bet, so a
                                     // second bet under the same name is never counted here.
-                                    paid = Array.IndexOf(BetName, RuntimeHelpers.GetObjectValue(LB_Players.Items[index]));
+                                    paid = Array.IndexOf(BetName, LB_Players.Items[index]);
                                     if (paid == -1)
                                     {
                                         checkOk = false;
@@ -200,7 +199,7 @@ namespace BingoHost
                             }
                             else
                             {
-                                paid = Array.IndexOf(BetName, RuntimeHelpers.GetObjectValue(LB_Players.Items[index]));
+                                paid = Array.IndexOf(BetName, LB_Players.Items[index]);
                                 if (paid == -1)
                                 {
                                     checkOk = false;
@@ -285,7 +284,7 @@ namespace BingoHost
                     lastIndex = BetName.Length - 1;
                     for (index = firstBetIndex; index <= lastIndex; index++)
                     {
-                        if (Array.IndexOf(PlayerName, RuntimeHelpers.GetObjectValue(BetName.GetValue(index))) == -1)
+                        if (Array.IndexOf(PlayerName, BetName.GetValue(index)) == -1)
                         {
                             checkOk = false;
                             _checkPotStartTime = DateAndTime.Now;
@@ -419,7 +418,7 @@ namespace BingoHost
                                 }
                                 else
                                 {
-                                    paid = Array.IndexOf(BetName, RuntimeHelpers.GetObjectValue(LB_Players.Items[index]));
+                                    paid = Array.IndexOf(BetName, LB_Players.Items[index]);
                                     if (paid == -1)
                                     {
                                         checkOk = false;
@@ -527,7 +526,7 @@ namespace BingoHost
                             }
                             else
                             {
-                                paid = Array.IndexOf(BetName, RuntimeHelpers.GetObjectValue(LB_Players.Items[index]));
+                                paid = Array.IndexOf(BetName, LB_Players.Items[index]);
                                 if (paid == -1)
                                 {
                                     checkOk = false;
@@ -613,7 +612,7 @@ namespace BingoHost
                     lastIndex = BetName.Length - 1;
                     for (index = firstBetIndex; index <= lastIndex; index++)
                     {
-                        if (Array.IndexOf(PlayerName, RuntimeHelpers.GetObjectValue(BetName.GetValue(index))) == -1)
+                        if (Array.IndexOf(PlayerName, BetName.GetValue(index)) == -1)
                         {
                             checkOk = false;
                             _checkOddsStartTime = DateAndTime.Now;
@@ -738,7 +737,7 @@ namespace BingoHost
                 // Mid is 1-based, so the text from the 17th character on is taken as the player
                 // count. This relies on the fixed prefix of the NoOfPlayers label. The card total
                 // is simply the number of list entries.
-                string prompt = "There are " + Strings.Mid(NoOfPlayers.Text, 17).ToString() + 
+                string prompt = "There are " + Strings.Mid(NoOfPlayers.Text, 17) + 
                     " Players, with a total of " + LB_Players.Items.Count.ToString() + " Cards";
                 DapiSpeak(ref prompt, 5000);
                 _listFreeNow = DateAndTime.Now;

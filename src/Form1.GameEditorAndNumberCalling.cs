@@ -2,7 +2,6 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Drawing;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace BingoHost
@@ -79,7 +78,7 @@ namespace BingoHost
 				{
 					if (Operators.ConditionalCompareObjectNotEqual(PlayerName.GetValue(CurrentNumber), null, TextCompare: false))
 					{
-						LB_Players.Items.Add(RuntimeHelpers.GetObjectValue(PlayerName.GetValue(CurrentNumber)));
+						LB_Players.Items.Add(PlayerName.GetValue(CurrentNumber));
 						// Counts a player each time the name changes from the one before, so the
 						// first name in the sorted list is never counted.
 						if (CurrentNumber != 0 && Operators.ConditionalCompareObjectNotEqual(PlayerName.GetValue(CurrentNumber), PlayerName.GetValue(CurrentNumber - 1), TextCompare: false))
@@ -138,7 +137,7 @@ namespace BingoHost
 							// Game code layout: characters 1-25 hold the pattern cells (1 means
 							// marked in dark gray), character 26 is the twisted flag, and the
 							// macro text starts at character 27.
-							GameText = ((Operators.CompareString(RuntimeHelpers.GetObjectValue(GameEditArray[CurrentNumber].BackColor).ToString(), "Color [DarkGray]", TextCompare: false) == 0) ? (GameText + "1") : (GameText + "0"));
+							GameText = ((Operators.CompareString(GameEditArray[CurrentNumber].BackColor.ToString(), "Color [DarkGray]", TextCompare: false) == 0) ? (GameText + "1") : (GameText + "0"));
 							CurrentNumber++;
 						}
 						while (CurrentNumber <= 25);
@@ -160,7 +159,7 @@ namespace BingoHost
 					int CurrentNumber = 1;
 					do
 					{
-						GameText = ((Operators.CompareString(RuntimeHelpers.GetObjectValue(GameEditArray[CurrentNumber].BackColor).ToString(), "Color [DarkGray]", TextCompare: false) == 0) ? (GameText + "1") : (GameText + "0"));
+						GameText = ((Operators.CompareString(GameEditArray[CurrentNumber].BackColor.ToString(), "Color [DarkGray]", TextCompare: false) == 0) ? (GameText + "1") : (GameText + "0"));
 						CurrentNumber++;
 					}
 					while (CurrentNumber <= 25);
@@ -196,7 +195,7 @@ namespace BingoHost
 			}
 			// Built-in games cannot have their pattern edited, so the cells are blacked out and
 			// only the macro text is shown.
-			if (Conversions.ToBoolean(Operators.ConditionalCompareObjectEqual(HardCodeGame(CB_GameNames.Text), true, TextCompare: false)))
+			if (Operators.ConditionalCompareObjectEqual(HardCodeGame(CB_GameNames.Text), true, TextCompare: false))
 			{
 				int CurrentNumber = 1;
 				do
@@ -285,7 +284,7 @@ namespace BingoHost
 			RTB_Temp.Clear();
 			if (Operators.ConditionalCompareObjectNotEqual(CB_BingoGame.SelectedItem, "", TextCompare: false))
 			{
-				RTB_Temp.Text = Conversions.ToString(" *** The Bingo Game is '" + CB_BingoGame.SelectedItem + "' *** ");
+				RTB_Temp.Text = " *** The Bingo Game is '" + CB_BingoGame.SelectedItem + "' *** ";
 				RTB_Temp.AppendText("\n");
 				int GameNumber = Array.IndexOf(GameNames, CB_BingoGame.SelectedItem);
 				if (GameNumber > -1)
@@ -300,7 +299,7 @@ namespace BingoHost
 				}
 				else
 				{
-					RTB_Temp.AppendText(Conversions.ToString(" *** The JackPot Game is '" + CB_JPGame.SelectedItem + "' *** "));
+					RTB_Temp.AppendText(" *** The JackPot Game is '" + CB_JPGame.SelectedItem + "' *** ");
 					RTB_Temp.AppendText("\n");
 					GameNumber = Array.IndexOf(GameNames, CB_JPGame.SelectedItem);
 					if (GameNumber > -1)
@@ -433,7 +432,7 @@ namespace BingoHost
 						TimeSpan ellapsed = _startNumbersNow.Subtract(_startNumbersStartTime);
 						// Waits in a busy loop so the next speech does not start until interval ms
 						// after the last one began; the UI does not respond during this wait.
-						while (ellapsed.TotalMilliseconds < (double)interval)
+						while (ellapsed.TotalMilliseconds < interval)
 						{
 							_startNumbersNow = DateAndTime.Now;
 							ellapsed = _startNumbersNow.Subtract(_startNumbersStartTime);
@@ -443,7 +442,7 @@ namespace BingoHost
 						DapiSpeak(ref TalkText, 5000);
 						_startNumbersNow = DateAndTime.Now;
 						ellapsed = _startNumbersNow.Subtract(_startNumbersStartTime);
-						while (ellapsed.TotalMilliseconds < (double)interval)
+						while (ellapsed.TotalMilliseconds < interval)
 						{
 							_startNumbersNow = DateAndTime.Now;
 							ellapsed = _startNumbersNow.Subtract(_startNumbersStartTime);
@@ -456,7 +455,7 @@ namespace BingoHost
 						DapiSpeak(ref TalkText, 5000);
 						_startNumbersNow = DateAndTime.Now;
 						TimeSpan ellapsed = _startNumbersNow.Subtract(_startNumbersStartTime);
-						while (ellapsed.TotalMilliseconds < (double)interval)
+						while (ellapsed.TotalMilliseconds < interval)
 						{
 							_startNumbersNow = DateAndTime.Now;
 							ellapsed = _startNumbersNow.Subtract(_startNumbersStartTime);
@@ -497,7 +496,7 @@ namespace BingoHost
 						DapiSpeak(ref TalkText, 5000);
 						_stopNumbersNow = DateAndTime.Now;
 						TimeSpan ellapsed = _stopNumbersNow.Subtract(_stopNumbersStartTime);
-						while (ellapsed.TotalMilliseconds < (double)interval)
+						while (ellapsed.TotalMilliseconds < interval)
 						{
 							_stopNumbersNow = DateAndTime.Now;
 							ellapsed = _stopNumbersNow.Subtract(_stopNumbersStartTime);
@@ -510,7 +509,7 @@ namespace BingoHost
 						DapiSpeak(ref TalkText, 5000);
 						_stopNumbersNow = DateAndTime.Now;
 						TimeSpan ellapsed = _stopNumbersNow.Subtract(_stopNumbersStartTime);
-						while (ellapsed.TotalMilliseconds < (double)interval)
+						while (ellapsed.TotalMilliseconds < interval)
 						{
 							_stopNumbersNow = DateAndTime.Now;
 							ellapsed = _stopNumbersNow.Subtract(_stopNumbersStartTime);

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 using System.IO;
 using System.Text.RegularExpressions;
 using Microsoft.VisualBasic;
@@ -174,15 +173,15 @@ namespace BingoHost
             int j = CB_BingoGame.Items.Count - 1;
             for (i = 0; i <= j; i++)
             {
-                CB_JPGame.Items.Add(RuntimeHelpers.GetObjectValue(CB_BingoGame.Items[i]));
-                CB_GameNames.Items.Add(RuntimeHelpers.GetObjectValue(CB_BingoGame.Items[i]));
+                CB_JPGame.Items.Add(CB_BingoGame.Items[i]);
+                CB_GameNames.Items.Add(CB_BingoGame.Items[i]);
                 // A name already present in GameNames keeps its slot; otherwise it takes the first
                 // null slot in the array.
-                pos = Array.IndexOf(GameNames, RuntimeHelpers.GetObjectValue(CB_BingoGame.Items[i]));
+                pos = Array.IndexOf(GameNames, CB_BingoGame.Items[i]);
                 if (pos == (-1))
                 {
                     pos = Array.IndexOf(GameNames, null);
-                    GameNames.SetValue(RuntimeHelpers.GetObjectValue(CB_BingoGame.Items[i]), pos);
+                    GameNames.SetValue(CB_BingoGame.Items[i], pos);
                 }
                 // Built-in games get a 26-character code of zeros: 25 cells plus the twisted flag.
                 // Their real pattern is not held in GameCodes.
@@ -588,10 +587,10 @@ namespace BingoHost
             else
             {
                 Enabled = false;
-                _askStartTime = Conversions.ToDate(DateAndTime.Now);
+                _askStartTime = DateAndTime.Now;
                 string messagestring = "*** Starting New Game ***";
                 DapiSpeak(ref messagestring, 5000);
-                _askNow = Conversions.ToDate(DateAndTime.Now);
+                _askNow = DateAndTime.Now;
                 TimeSpan f;
                 f = _askNow.Subtract(_askStartTime);
                 // This spins on the UI thread until interval milliseconds have passed since the
@@ -599,7 +598,7 @@ namespace BingoHost
                 // from before DapiSpeak, so any time spent inside that call counts toward it.
                 while (f.TotalMilliseconds < interval)
                 {
-                    _askNow = Conversions.ToDate(DateAndTime.Now);
+                    _askNow = DateAndTime.Now;
                     f = _askNow.Subtract(_askStartTime);
                 }
             }
@@ -611,52 +610,52 @@ namespace BingoHost
         {
             // _freeStartTime is reset before every message, so each of the four announcements gets its own
             // interval wait, measured from the start of its speech call.
-            _freeStartTime = Conversions.ToDate(DateAndTime.Now);
+            _freeStartTime = DateAndTime.Now;
             object ReturnValue = default;
             TimeSpan f;
             string messagestring = "*** Starting New Game ***";
             DapiSpeak(ref messagestring, 5000);
-            _freeNow = Conversions.ToDate(DateAndTime.Now);
+            _freeNow = DateAndTime.Now;
             f = _freeNow.Subtract(_freeStartTime);
             while (f.TotalMilliseconds < interval)
             {
-                _freeNow = Conversions.ToDate(DateAndTime.Now);
+                _freeNow = DateAndTime.Now;
                 f = _freeNow.Subtract(_freeStartTime);
             }
-            _freeStartTime = Conversions.ToDate(DateAndTime.Now);
+            _freeStartTime = DateAndTime.Now;
             // HostName is spoken inside quotes as it stands, so an empty name is read out as empty
             // quotes.
             messagestring = "Your Host is '" + HostName + "' and the game mode is FREE";
             DapiSpeak(ref messagestring, 5000);
-            _freeNow = Conversions.ToDate(DateAndTime.Now);
+            _freeNow = DateAndTime.Now;
             f = _freeNow.Subtract(_freeStartTime);
             while (f.TotalMilliseconds < interval)
             {
-                _freeNow = Conversions.ToDate(DateAndTime.Now);
+                _freeNow = DateAndTime.Now;
                 f = _freeNow.Subtract(_freeStartTime);
             }
-            _freeStartTime = Conversions.ToDate(DateAndTime.Now);
+            _freeStartTime = DateAndTime.Now;
             // The limit is read from NUD_CardLimit at announcement time, so changing it later does
             // not change what was spoken.
             messagestring = "There is a " + NUD_CardLimit.Value + " Card Limit";
             DapiSpeak(ref messagestring, 5000);
-            _freeNow = Conversions.ToDate(DateAndTime.Now);
+            _freeNow = DateAndTime.Now;
             f = _freeNow.Subtract(_freeStartTime);
             while (f.TotalMilliseconds < interval)
             {
-                _freeNow = Conversions.ToDate(DateAndTime.Now);
+                _freeNow = DateAndTime.Now;
                 f = _freeNow.Subtract(_freeStartTime);
             }
-            _freeStartTime = Conversions.ToDate(DateAndTime.Now);
+            _freeStartTime = DateAndTime.Now;
             // RoundNumber is only read here. Advancing it is left to other code, so it must
             // already hold the new round before this is called.
             messagestring = "Register your cards Now for Round " + RoundNumber;
             DapiSpeak(ref messagestring, 5000);
-            _freeNow = Conversions.ToDate(DateAndTime.Now);
+            _freeNow = DateAndTime.Now;
             f = _freeNow.Subtract(_freeStartTime);
             while (f.TotalMilliseconds < interval)
             {
-                _freeNow = Conversions.ToDate(DateAndTime.Now);
+                _freeNow = DateAndTime.Now;
                 f = _freeNow.Subtract(_freeStartTime);
             }
             // This always returns null; callers only rely on the side effects.

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -56,7 +55,7 @@ namespace BingoHost
                             // BetName and BetType are parallel arrays: the index of the player's
                             // name in BetName selects their bet entry in BetType. A name missing
                             // from BetName means no payment has been recorded.
-                            int id = Array.IndexOf(BetName, RuntimeHelpers.GetObjectValue(LB_Players.Items[i]));
+                            int id = Array.IndexOf(BetName, LB_Players.Items[i]);
                             if (id == -1) {
                                 // Not yet paid
                                 string msg = LB_Players.Items[i] + " - " + cnt + " Cards - (Not Yet Paid)";
@@ -147,7 +146,7 @@ namespace BingoHost
                         DapiSpeak(ref msg, 5000);
                     }
                     else {
-                        int id = Array.IndexOf(BetName, RuntimeHelpers.GetObjectValue(LB_Players.Items[i]));
+                        int id = Array.IndexOf(BetName, LB_Players.Items[i]);
                         if (id == -1) {
                             // Not yet paid
                             string msg = LB_Players.Items[i] + " - " + cnt + " Cards - (Not Yet Paid)";
@@ -260,7 +259,7 @@ namespace BingoHost
                             DapiSpeak(ref msg, 5000);
                         }
                         else {
-                            id = Array.IndexOf(BetName, RuntimeHelpers.GetObjectValue(LB_Players.Items[i]));
+                            id = Array.IndexOf(BetName, LB_Players.Items[i]);
                             if (id == -1) {
                                 // Not yet paid
                                 string msg = LB_Players.Items[i] + " - " + cnt + " Cards - (Not Yet Paid)";
@@ -354,7 +353,7 @@ namespace BingoHost
 
                     }
                     else {
-                        id = Array.IndexOf(BetName, RuntimeHelpers.GetObjectValue(LB_Players.Items[i]));
+                        id = Array.IndexOf(BetName, LB_Players.Items[i]);
                         if (id == -1) {
                             // Not yet paid
                             string msg = LB_Players.Items[i] + " - " + cnt + " Cards - (Not Yet Paid)";

@@ -13,11 +13,11 @@ namespace BingoHost
 			if (StringType.StrCmp(this.RTB_Macro.SelectedText, "", false) != 0)
 			{
 				string text = this.RTB_Macro.SelectedText;
-				// Each bare "\n" becomes "\r\n"; the next search starts at obj2 + 2 so it skips
+				// Each bare "\n" becomes "\r\n"; the next search starts at position + 2 so it skips
 				// the newline just inserted and the loop ends.
-				for (object obj2 = Strings.InStr(1, text, "\n", CompareMethod.Binary); ObjectType.ObjTst(obj2, 0, false) > 0; obj2 = Strings.InStr(IntegerType.FromObject(ObjectType.AddObj(obj2, 2)), text, "\n", CompareMethod.Binary))
+				for (int position = Strings.InStr(1, text, "\n", CompareMethod.Binary); position > 0; position = Strings.InStr(position + 2, text, "\n", CompareMethod.Binary))
 				{
-					text = Strings.Mid(text, 1, IntegerType.FromObject(ObjectType.SubObj(obj2, 1))) + "\r\n" + Strings.Mid(text, IntegerType.FromObject(ObjectType.AddObj(obj2, 1)));
+					text = Strings.Mid(text, 1, position - 1) + "\r\n" + Strings.Mid(text, position + 1);
 				}
 				Clipboard.SetDataObject(text);
 			}
@@ -85,14 +85,14 @@ namespace BingoHost
 			// wrapping.
 			this.DonatedToPot = checked(this.DonatedToPot + num);
 			this.ShowPotBets();
-			if (Conversions.ToDecimal(this.NUD_PotTokenAmount.Value) > 0M)
+			if (this.NUD_PotTokenAmount.Value > 0M)
 			{
 				// Prizearray[1] is read after ShowPotBets so the spoken pot already includes this
 				// change.
 				string txt = this.TB_AviePotBet.Text + " Donates " + this.NUD_PotTokenAmount.Value.ToString() + "t To the POT, The POT is now " + this.Prizearray[1].Text + "t";
 				DapiSpeak(ref txt, 5000);
 			}
-			else if (Conversions.ToDecimal(this.NUD_PotTokenAmount.Value) < 0M)
+			else if (this.NUD_PotTokenAmount.Value < 0M)
 			{
 				string txt = this.TB_AviePotBet.Text + " Has Removed " + decimal.Negate(this.NUD_PotTokenAmount.Value).ToString() + "t From the POT, Making it now " + this.Prizearray[1].Text + "t";
 				DapiSpeak(ref txt, 5000);

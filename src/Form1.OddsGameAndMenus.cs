@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -16,7 +15,7 @@ namespace BingoHost
                 int startIndex = default(int);
                 int otherIndex = default(int);
                 int amount = default(int);
-                object buffer = new string('\0', 32678);
+                string buffer = new string('\0', 32678);
                 Enabled = false;
 
                 RTB_Temp.Clear();
@@ -30,8 +29,7 @@ namespace BingoHost
                 }
                 else
                 {
-                    string bufferText = Conversions.ToString(buffer);
-                    RTB_Temp.Text = DapiGetText(ref bufferText, Strings.Len(RuntimeHelpers.GetObjectValue(buffer)), 5000);
+                    RTB_Temp.Text = DapiGetText(ref buffer, Strings.Len(buffer), 5000);
                     // The client's last line may have no line break after it, which the parsing below looks for
                     if (!RTB_Temp.Text.EndsWith("\n")) RTB_Temp.AppendText("\n");
                     lastFound = 0;
@@ -349,8 +347,8 @@ namespace BingoHost
                 int last = BetName.Length - 1;
                 for (int i = first; i <= last; i++)
                 {
-                    if (ObjectType.ObjTst(RuntimeHelpers.GetObjectValue(BetName.GetValue(i)), null, false) != 0)
-                        LB_OddsBets.Items.Add(ObjectType.AddObj(ObjectType.AddObj(RuntimeHelpers.GetObjectValue(BetName.GetValue(i)), " - "), RuntimeHelpers.GetObjectValue(BetType.GetValue(i))));
+                    if (ObjectType.ObjTst(BetName.GetValue(i), null, false) != 0)
+                        LB_OddsBets.Items.Add(ObjectType.AddObj(ObjectType.AddObj(BetName.GetValue(i), " - "), BetType.GetValue(i)));
                 }
 
                 Prizearray[1].Text = "OddsMode";

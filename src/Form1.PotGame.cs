@@ -248,7 +248,7 @@ public partial class Form1 : System.Windows.Forms.Form {
 
         int i = 0;
         object _functionReturnValue = null;
-        int lastIndex = (int)(BetName.Length - 1);
+        int lastIndex = BetName.Length - 1;
         for (i = 0; i <= lastIndex; i++) {
             if (BetName.GetValue(i) != null) {
                 LB_PotBets.Items.Add(BetName.GetValue(i) + " - " + BetType.GetValue(i));

@@ -156,7 +156,7 @@ namespace BingoHost
 				// slots give "@~@0@~@A@~@1@~@Empty@~@2@~@". "Empty" stands for a null slot.
 				sfront += "@~@" + stext + "@~@";
 				if(PrizeSetsArray.GetValue(i) !=  null) {
-					sfront = Convert.ToString(sfront + PrizeSetsArray.GetValue(i));
+					sfront = sfront + PrizeSetsArray.GetValue(i);
 				} else {
 					sfront += "Empty";
 				}
@@ -169,7 +169,7 @@ namespace BingoHost
 			sfront = sfront + "@~@" + stext + "@~@";
 			fs = new FileStream(filename, FileMode.Create);
 			sWriter = new StreamWriter(fs);
-			sWriter.WriteLine(sfront.ToString());
+			sWriter.WriteLine(sfront);
 			sWriter.Close();
 			fs.Close();
 			return funcresult;
@@ -465,7 +465,7 @@ namespace BingoHost
 					if(Strings.StrComp(bingojp, "Jackpot", CompareMethod.Binary) != 0) {
 						// Renaming the entry means this card no longer matches the plain name on
 						// later calls. The not-registered check below accepts both forms.
-						PlayerName.SetValue("Bingo:" + sname.ToString(), pcardno);
+						PlayerName.SetValue("Bingo:" + sname, pcardno);
 						pi = 0;
 						// With one call per player, a name already in the winners list gets no
 						// further prize.

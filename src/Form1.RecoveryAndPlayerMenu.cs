@@ -28,7 +28,7 @@ namespace BingoHost
 				if (!RTB_Recover.Text.EndsWith("\n")) RTB_Recover.AppendText("\n");
 				if (Convert.ToString(StartHoster(0)) == "True")
 				{
-					speakthis = Convert.ToString("Atempting to Recover....");
+					speakthis = "Atempting to Recover....";
 					DapiSpeak(ref speakthis, 5000);
 
 					// GET ROUNDS
@@ -284,7 +284,7 @@ namespace BingoHost
 
 						GameAnnounced = Convert.ToString(true);
 						PrizesAnnounced = Convert.ToString(true);
-						speakthis = Convert.ToString("Recovery Complete");
+						speakthis = "Recovery Complete";
 						DapiSpeak(ref speakthis, 5000);
 						Button_StartNumbers.Enabled = true;
 
@@ -356,7 +356,7 @@ namespace BingoHost
 					}
 					else
 					{
-						speakthis = Convert.ToString("Recovery Complete");
+						speakthis = "Recovery Complete";
 						DapiSpeak(ref speakthis, 5000);
 						Button_AskForRegs.PerformClick();
 					}
@@ -434,7 +434,7 @@ namespace BingoHost
 					this.Enabled = false;
 					// Queued entries take the form kind + "'" + player name.
 					ListBox_calls.Items.Add("Bingo" + "'" + tempname);
-					speakthis = Convert.ToString("The Host has Manually Called Bingo for " + tempname);
+					speakthis = "The Host has Manually Called Bingo for " + tempname;
 					DapiSpeak(ref speakthis, 5000);
 					this.Enabled = true;
 				}
@@ -462,7 +462,7 @@ namespace BingoHost
 					Button_CheckForCalls.PerformClick();
 					ListBox_calls.Items.Add("Jackpot" + "'" + tempname);
 					this.Enabled = false;
-					speakthis = Convert.ToString("The Host has Manually Called Jackpot for " + tempname);
+					speakthis = "The Host has Manually Called Jackpot for " + tempname;
 					DapiSpeak(ref speakthis, 5000);
 					this.Enabled = true;
 				}
@@ -583,7 +583,7 @@ namespace BingoHost
 						// index.
 						LB_WatchedESPed.Items.Add(tempname + PlayerCards.GetValue(rpl3 - 1) + "JackPot");
 						starttime = DateTime.Now;
-						speakthis = Convert.ToString("You've Got JackPot!!");
+						speakthis = "You've Got JackPot!!";
 						DapiESP(ref tempname, ref speakthis, 5000);
 						nowtime = DateTime.Now;
 						TSinterval = nowtime.Subtract(starttime);
@@ -631,7 +631,7 @@ namespace BingoHost
 				{
 					LB_WatchedESPed.Items.Add(tempname + PlayerCards.GetValue(rpl3 - 1) + "Bingo");
 					starttime = DateTime.Now;
-					speakthis = Convert.ToString("You've Got Bingo!!");
+					speakthis = "You've Got Bingo!!";
 					DapiESP(ref tempname, ref speakthis, 5000);
 					nowtime = DateTime.Now;
 					TSinterval = nowtime.Subtract(starttime);

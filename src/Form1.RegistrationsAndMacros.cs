@@ -5,7 +5,6 @@ namespace BingoHost
     using System;
     using System.Drawing;
     using System.IO;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
     public partial class Form1 : Form
@@ -66,7 +65,7 @@ namespace BingoHost
                 span = this._potNow.Subtract(this._potStartTime);
             }
             while (!(span.TotalMilliseconds >= this.interval));
-            return RuntimeHelpers.GetObjectValue(objectValue);
+            return objectValue;
         }
 
         /// <summary>
@@ -147,7 +146,7 @@ namespace BingoHost
                 }
                 while (!(span.TotalMilliseconds >= this.interval));
             }
-            return RuntimeHelpers.GetObjectValue(objectValue);
+            return objectValue;
         }
 
         /// <summary>
@@ -200,7 +199,7 @@ namespace BingoHost
             {
                 objectValue = 0;
             }
-            return RuntimeHelpers.GetObjectValue(objectValue);
+            return objectValue;
         }
 
         private void Button_GetRegs_Click(object eventSender, EventArgs eventArgs)
@@ -230,15 +229,14 @@ namespace BingoHost
             object objectValue = null;
             // 32678 characters of padding serve as the receive buffer, and its length is passed as
             // the capacity to DapiGetText.
-            object obj2 = new string('\0', 32678);
+            string buffer = new string('\0', 32678);
             if (!DapiIsVZThere())
             {
                 Interaction.MsgBox("VZones is not running", MsgBoxStyle.OkOnly, null);
             }
             else
             {
-                string buffer = Conversions.ToString(obj2);
-                this.RTB_Temp.Text = DapiGetText(ref buffer, Strings.Len(RuntimeHelpers.GetObjectValue(obj2)), 0x1388);
+                this.RTB_Temp.Text = DapiGetText(ref buffer, Strings.Len(buffer), 0x1388);
                 // The client's last line may have no line break after it, which the parsing below looks for
                 if (!this.RTB_Temp.Text.EndsWith("\n")) this.RTB_Temp.AppendText("\n");
                 // Finds the last occurrence of the host marker so that only registrations sent
@@ -368,7 +366,7 @@ namespace BingoHost
                 }
             }
             this.RefreshPlayers();
-            return RuntimeHelpers.GetObjectValue(objectValue);
+            return objectValue;
         }
 
         /// <summary>
@@ -401,13 +399,13 @@ namespace BingoHost
             // Offsets the selected list index by the array slot of the first listed player. This
             // relies on the list showing players in the same order as the consecutive slots of
             // PlayerName.
-            int index = Array.IndexOf(this.PlayerName, RuntimeHelpers.GetObjectValue(this.LB_Players.Items[0]));
+            int index = Array.IndexOf(this.PlayerName, this.LB_Players.Items[0]);
             string card = Conversions.ToString(this.PlayerCards.GetValue(this.LB_Players.SelectedIndex + index));
             index = 0;
             do
             {
                 int number = Conversions.ToInteger(Strings.Mid(card, (index * 2) + 1, 2));
-                Control label = (Control)this.PlayerLabelArray[index + 1];
+                Control label = this.PlayerLabelArray[index + 1];
                 // 99 marks the free spot. It is shown blank and red, so it counts as already
                 // covered.
                 if (number != 0x63)
@@ -451,18 +449,18 @@ namespace BingoHost
             do
             {
                 // Rows start at labels 1, 6, 11, 16 and 21.
-                bool flag = (Operators.CompareString(((Control)this.PlayerLabelArray[num]).BackColor.ToString(), "Color [White]", false) != 0)
-                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 1]).BackColor.ToString(), "Color [White]", false) != 0)
-                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 2]).BackColor.ToString(), "Color [White]", false) != 0)
-                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 3]).BackColor.ToString(), "Color [White]", false) != 0)
-                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 4]).BackColor.ToString(), "Color [White]", false) != 0);
+                bool flag = (Operators.CompareString(this.PlayerLabelArray[num].BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(this.PlayerLabelArray[num + 1].BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(this.PlayerLabelArray[num + 2].BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(this.PlayerLabelArray[num + 3].BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(this.PlayerLabelArray[num + 4].BackColor.ToString(), "Color [White]", false) != 0);
                 if (flag)
                 {
-                    ((Control)this.PlayerLabelArray[num]).BackColor = Color.Red;
-                    ((Control)this.PlayerLabelArray[num + 1]).BackColor = Color.Red;
-                    ((Control)this.PlayerLabelArray[num + 2]).BackColor = Color.Red;
-                    ((Control)this.PlayerLabelArray[num + 3]).BackColor = Color.Red;
-                    ((Control)this.PlayerLabelArray[num + 4]).BackColor = Color.Red;
+                    this.PlayerLabelArray[num].BackColor = Color.Red;
+                    this.PlayerLabelArray[num + 1].BackColor = Color.Red;
+                    this.PlayerLabelArray[num + 2].BackColor = Color.Red;
+                    this.PlayerLabelArray[num + 3].BackColor = Color.Red;
+                    this.PlayerLabelArray[num + 4].BackColor = Color.Red;
                 }
                 num += 5;
             }
@@ -471,53 +469,53 @@ namespace BingoHost
             do
             {
                 // Columns start at labels 1 to 5 and step by 5.
-                bool flag2 = (Operators.CompareString(((Control)this.PlayerLabelArray[num]).BackColor.ToString(), "Color [White]", false) != 0)
-                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 5]).BackColor.ToString(), "Color [White]", false) != 0)
-                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 10]).BackColor.ToString(), "Color [White]", false) != 0)
-                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 15]).BackColor.ToString(), "Color [White]", false) != 0)
-                    && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 20]).BackColor.ToString(), "Color [White]", false) != 0);
+                bool flag2 = (Operators.CompareString(this.PlayerLabelArray[num].BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(this.PlayerLabelArray[num + 5].BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(this.PlayerLabelArray[num + 10].BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(this.PlayerLabelArray[num + 15].BackColor.ToString(), "Color [White]", false) != 0)
+                    && (Operators.CompareString(this.PlayerLabelArray[num + 20].BackColor.ToString(), "Color [White]", false) != 0);
                 if (flag2)
                 {
-                    ((Control)this.PlayerLabelArray[num]).BackColor = Color.Red;
-                    ((Control)this.PlayerLabelArray[num + 5]).BackColor = Color.Red;
-                    ((Control)this.PlayerLabelArray[num + 10]).BackColor = Color.Red;
-                    ((Control)this.PlayerLabelArray[num + 15]).BackColor = Color.Red;
-                    ((Control)this.PlayerLabelArray[num + 20]).BackColor = Color.Red;
+                    this.PlayerLabelArray[num].BackColor = Color.Red;
+                    this.PlayerLabelArray[num + 5].BackColor = Color.Red;
+                    this.PlayerLabelArray[num + 10].BackColor = Color.Red;
+                    this.PlayerLabelArray[num + 15].BackColor = Color.Red;
+                    this.PlayerLabelArray[num + 20].BackColor = Color.Red;
                 }
                 num++;
             }
             while (num <= 5);
             num = 1;
             // Diagonal through labels 1, 7, 13, 19 and 25.
-            bool flag3 = (Operators.CompareString(((Control)this.PlayerLabelArray[num]).BackColor.ToString(), "Color [White]", false) != 0)
-                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 6]).BackColor.ToString(), "Color [White]", false) != 0)
-                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 12]).BackColor.ToString(), "Color [White]", false) != 0)
-                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 0x12]).BackColor.ToString(), "Color [White]", false) != 0)
-                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 0x18]).BackColor.ToString(), "Color [White]", false) != 0);
+            bool flag3 = (Operators.CompareString(this.PlayerLabelArray[num].BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(this.PlayerLabelArray[num + 6].BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(this.PlayerLabelArray[num + 12].BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(this.PlayerLabelArray[num + 0x12].BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(this.PlayerLabelArray[num + 0x18].BackColor.ToString(), "Color [White]", false) != 0);
             if (flag3)
             {
-                ((Control)this.PlayerLabelArray[num]).BackColor = Color.Red;
-                ((Control)this.PlayerLabelArray[num + 6]).BackColor = Color.Red;
-                ((Control)this.PlayerLabelArray[num + 12]).BackColor = Color.Red;
-                ((Control)this.PlayerLabelArray[num + 0x12]).BackColor = Color.Red;
-                ((Control)this.PlayerLabelArray[num + 0x18]).BackColor = Color.Red;
+                this.PlayerLabelArray[num].BackColor = Color.Red;
+                this.PlayerLabelArray[num + 6].BackColor = Color.Red;
+                this.PlayerLabelArray[num + 12].BackColor = Color.Red;
+                this.PlayerLabelArray[num + 0x12].BackColor = Color.Red;
+                this.PlayerLabelArray[num + 0x18].BackColor = Color.Red;
             }
             num = 5;
             // Diagonal through labels 5, 9, 13, 17 and 21.
-            bool flag4 = (Operators.CompareString(((Control)this.PlayerLabelArray[num]).BackColor.ToString(), "Color [White]", false) != 0)
-                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 4]).BackColor.ToString(), "Color [White]", false) != 0)
-                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 8]).BackColor.ToString(), "Color [White]", false) != 0)
-                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 12]).BackColor.ToString(), "Color [White]", false) != 0)
-                && (Operators.CompareString(((Control)this.PlayerLabelArray[num + 0x10]).BackColor.ToString(), "Color [White]", false) != 0);
+            bool flag4 = (Operators.CompareString(this.PlayerLabelArray[num].BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(this.PlayerLabelArray[num + 4].BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(this.PlayerLabelArray[num + 8].BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(this.PlayerLabelArray[num + 12].BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(this.PlayerLabelArray[num + 0x10].BackColor.ToString(), "Color [White]", false) != 0);
             if (flag4)
             {
-                ((Control)this.PlayerLabelArray[num]).BackColor = Color.Red;
-                ((Control)this.PlayerLabelArray[num + 4]).BackColor = Color.Red;
-                ((Control)this.PlayerLabelArray[num + 8]).BackColor = Color.Red;
-                ((Control)this.PlayerLabelArray[num + 12]).BackColor = Color.Red;
-                ((Control)this.PlayerLabelArray[num + 0x10]).BackColor = Color.Red;
+                this.PlayerLabelArray[num].BackColor = Color.Red;
+                this.PlayerLabelArray[num + 4].BackColor = Color.Red;
+                this.PlayerLabelArray[num + 8].BackColor = Color.Red;
+                this.PlayerLabelArray[num + 12].BackColor = Color.Red;
+                this.PlayerLabelArray[num + 0x10].BackColor = Color.Red;
             }
-            return RuntimeHelpers.GetObjectValue(objectValue);
+            return objectValue;
         }
 
         private void Button_ExitMacro_Click(object eventSender, EventArgs eventArgs)
@@ -593,7 +591,7 @@ namespace BingoHost
             {
                 Interaction.MsgBox("No Macro to Say", MsgBoxStyle.OkOnly, null);
             }
-            return RuntimeHelpers.GetObjectValue(objectValue);
+            return objectValue;
         }
 
         private object SaveMacrostofile(string filename)
@@ -620,10 +618,10 @@ namespace BingoHost
             FileStream stream = new FileStream(filename, FileMode.Create);
             object objectValue = null;
             StreamWriter writer = new StreamWriter(stream);
-            writer.WriteLine(str2.ToString());
+            writer.WriteLine(str2);
             writer.Close();
             stream.Close();
-            return RuntimeHelpers.GetObjectValue(objectValue);
+            return objectValue;
         }
 
         /// <summary>
@@ -663,7 +661,7 @@ namespace BingoHost
             this.RTB_Macro.Text = Conversions.ToString(this.MacroArray.GetValue(1));
             this.GB_MacroEdit.Text = "Macro 1";
             this.SetMacroToolTips();
-            return RuntimeHelpers.GetObjectValue(null);
+            return null;
         }
 
         /// <summary>

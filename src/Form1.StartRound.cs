@@ -254,7 +254,7 @@ namespace BingoHost
 				Button_OddsGame.Enabled = true;
 				return null;
 			}
-			object Is_Number = null;
+			string emptyBuffer = null;
 			int Timex = 0;
 			HostName = "Unknown";
 
@@ -367,9 +367,9 @@ namespace BingoHost
 			while (string.Compare(HostName, "Unknown") == 0 && Timex == 0 && t.TotalSeconds < 10)
 			{
 				RTB_Temp.Clear();
-				Is_Number = new string(Convert.ToChar(Strings.ChrW(0)), 32678);
-				string buffer = Conversions.ToString(Is_Number);
-				RTB_Temp.Text = DapiGetText(ref buffer, Strings.Len(Is_Number), 5000);
+				emptyBuffer = new string('\0', 32678);
+				string buffer = emptyBuffer;
+				RTB_Temp.Text = DapiGetText(ref buffer, Strings.Len(emptyBuffer), 5000);
 				while (RTB_Temp.TextLength < 5 && Timex == 0)
 				{
 					if (! DapiIsVZThere())
@@ -379,8 +379,8 @@ namespace BingoHost
 					}
 					else
 					{
-						buffer = Conversions.ToString(Is_Number);
-						RTB_Temp.Text = DapiGetText(ref buffer, Strings.Len(Is_Number), 5000);
+						buffer = emptyBuffer;
+						RTB_Temp.Text = DapiGetText(ref buffer, Strings.Len(emptyBuffer), 5000);
 					}
 					_hostNow = DateAndTime.Now;
 					t = _hostNow.Subtract(_hostStartTime);

@@ -61,7 +61,7 @@ namespace BingoHost
                                         a += 1;
                                     }
                                     while (a <= 24);
-                                    if (Conversions.ToBoolean(Conversions.ToBoolean(ValidCall(pCard, "Jackpot")) == true))
+                                    if (Conversions.ToBoolean(ValidCall(pCard, "Jackpot")))
                                     {
                                         // The key is recorded before the message is sent, so the
                                         // same card is not announced again on the next scan.
@@ -115,7 +115,7 @@ namespace BingoHost
                                     a += 1;
                                 }
                                 while (a <= 24);
-                                if (Conversions.ToBoolean(Conversions.ToBoolean(ValidCall(pCard, "Bingo")) == true))
+                                if (Conversions.ToBoolean(ValidCall(pCard, "Bingo")))
                                 {
                                     withBlock1.Items.Add(s1 + Conversions.ToString(PlayerCards.GetValue(i1)) + "Bingo");
 
@@ -272,13 +272,13 @@ namespace BingoHost
                     }
                 }
                 while (a <= 24);
-                if (Conversions.ToBoolean(Conversions.ToBoolean(ValidCall(cCard, "Bingo")) == true))
+                if (Conversions.ToBoolean(ValidCall(cCard, "Bingo")))
                 {
 
-                    var cCard1 = LB_Players.Text + " On Card Starting - " + Strings.Mid(pCard, 1, 2).ToString() + "," + Strings.Mid(pCard, 3, 2).ToString() + "," + Strings.Mid(pCard, 5, 2).ToString() + " You've Got Bingo !!";
+                    var cCard1 = LB_Players.Text + " On Card Starting - " + Strings.Mid(pCard, 1, 2) + "," + Strings.Mid(pCard, 3, 2) + "," + Strings.Mid(pCard, 5, 2) + " You've Got Bingo !!";
                     DapiSpeak(ref cCard1, 5000);
                 }
-                else if (Conversions.ToBoolean(Conversions.ToBoolean(HardCodeGame(CB_BingoGame.Text)) == true))
+                else if (Conversions.ToBoolean(HardCodeGame(CB_BingoGame.Text)))
                 {
                     Interaction.MsgBox("Unable to say Numbers Needed for HardCode Games");
                 }
@@ -352,7 +352,7 @@ namespace BingoHost
                             int b = Array.IndexOf(sSpeak, null);
                             // This drops the trailing ", ". For example, "4, 19, " becomes "4,
                             // 19".
-                            sSpeak.SetValue(Strings.Mid(cCard2, 1, cCard2.Length - 2).ToString(), b);
+                            sSpeak.SetValue(Strings.Mid(cCard2, 1, cCard2.Length - 2), b);
                         }
                         newanswer = "";
                         int j;
@@ -394,7 +394,7 @@ namespace BingoHost
                     while (L <= 7);
 
                     BingoNeedTime = System.DateTime.Now;
-                    var Speak = LB_Players.Text + " On Card Starting - " + Strings.Mid(pCard, 1, 2).ToString() + "," + Strings.Mid(pCard, 3, 2).ToString() + "," + Strings.Mid(pCard, 5, 2).ToString() + " You Need";
+                    var Speak = LB_Players.Text + " On Card Starting - " + Strings.Mid(pCard, 1, 2) + "," + Strings.Mid(pCard, 3, 2) + "," + Strings.Mid(pCard, 5, 2) + " You Need";
                     DapiSpeak(ref Speak, 5000);
                     BingoNeedTimeB = System.DateTime.Now;
                     t = BingoNeedTimeB.Subtract(BingoNeedTime);
@@ -410,7 +410,7 @@ namespace BingoHost
                     if (String.Compare(Label_TwistedBingo.Text, "", false) == 0)
                     {
                         BingoNeedTime = System.DateTime.Now;
-                        var s1 = Conversions.ToString(sSpeak[0]);
+                        var s1 = sSpeak[0];
                         DapiSpeak(ref s1, 5000);
                         BingoNeedTimeB = System.DateTime.Now;
                         t = BingoNeedTimeB.Subtract(BingoNeedTime);
@@ -423,7 +423,7 @@ namespace BingoHost
                     else
                     {
                         BingoNeedTime = System.DateTime.Now;
-                        var s1 = Conversions.ToString(sSpeak[0]);
+                        var s1 = sSpeak[0];
                         DapiSpeak(ref s1, 5000);
                         BingoNeedTimeB = System.DateTime.Now;
                         t = BingoNeedTimeB.Subtract(BingoNeedTime);
@@ -508,12 +508,12 @@ namespace BingoHost
                     }
                 }
                 while (a <= 24);
-                if (Conversions.ToBoolean(Conversions.ToBoolean(ValidCall(cCard, "Jackpot")) == true))
+                if (Conversions.ToBoolean(ValidCall(cCard, "Jackpot")))
                 {
-                    var s2 = LB_Players.Text + " On Card Starting - " + Strings.Mid(pCard, 1, 2).ToString() + "," + Strings.Mid(pCard, 3, 2).ToString() + "," + Strings.Mid(pCard, 5, 2).ToString() + " You've Got Jackpot !!";
+                    var s2 = LB_Players.Text + " On Card Starting - " + Strings.Mid(pCard, 1, 2) + "," + Strings.Mid(pCard, 3, 2) + "," + Strings.Mid(pCard, 5, 2) + " You've Got Jackpot !!";
                     DapiSpeak(ref s2, 5000);
                 }
-                else if (Conversions.ToBoolean(Conversions.ToBoolean(HardCodeGame(CB_JPGame.Text)) == true))
+                else if (Conversions.ToBoolean(HardCodeGame(CB_JPGame.Text)))
                 {
                     Interaction.MsgBox("Unable to say Numbers Needed for HardCode Games");
                 }
@@ -564,7 +564,7 @@ namespace BingoHost
                         if (cCard2.Length > 2)
                         {
                             int b = Array.IndexOf(sSpeak, null);
-                            sSpeak.SetValue(Strings.Mid(cCard2, 1, cCard2.Length - 2).ToString(), b);
+                            sSpeak.SetValue(Strings.Mid(cCard2, 1, cCard2.Length - 2), b);
                         }
                         newanswer = "";
                         int j;
@@ -606,7 +606,7 @@ namespace BingoHost
                     while (L <= 7);
 
                     JackpotNeedTime = System.DateTime.Now;
-                    var Speak = LB_Players.Text + " On Card Starting - " + Strings.Mid(pCard, 1, 2).ToString() + "," + Strings.Mid(pCard, 3, 2).ToString() + "," + Strings.Mid(pCard, 5, 2).ToString() + " You Need";
+                    var Speak = LB_Players.Text + " On Card Starting - " + Strings.Mid(pCard, 1, 2) + "," + Strings.Mid(pCard, 3, 2) + "," + Strings.Mid(pCard, 5, 2) + " You Need";
                     DapiSpeak(ref Speak, 5000);
                     JackpotNeedTimeB = System.DateTime.Now;
                     t = JackpotNeedTimeB.Subtract(JackpotNeedTime);
@@ -618,7 +618,7 @@ namespace BingoHost
                     if (String.Compare(Label_TwistedJP.Text, "", false) == 0)
                     {
                         JackpotNeedTime = System.DateTime.Now;
-                        var s1 = Conversions.ToString(sSpeak[0]);
+                        var s1 = sSpeak[0];
                         DapiSpeak(ref s1, 5000);
                         JackpotNeedTimeB = System.DateTime.Now;
                         t = JackpotNeedTimeB.Subtract(JackpotNeedTime);
@@ -631,7 +631,7 @@ namespace BingoHost
                     else
                     {
                         JackpotNeedTime = System.DateTime.Now;
-                        var s1 = Conversions.ToString(sSpeak[0]);
+                        var s1 = sSpeak[0];
                         DapiSpeak(ref s1, 5000);
                         JackpotNeedTimeB = System.DateTime.Now;
                         t = JackpotNeedTimeB.Subtract(JackpotNeedTime);
@@ -695,7 +695,7 @@ namespace BingoHost
         {
             object result = null;
 
-            if (Conversions.ToBoolean(Conversions.ToBoolean(DapiIsVZThere())== false))
+            if (!DapiIsVZThere())
             {
                 Interaction.MsgBox("VZones is not running");
             }
@@ -706,18 +706,17 @@ namespace BingoHost
                 int TextFind = 1;
                 int LN = 1;
                 // This is a fixed-size buffer for the chat text, passed with its length.
-                object objPacket = new string('\0', 32678);
-                string Packet = Conversions.ToString(objPacket);
-                RTB_Temp.Text = DapiGetText(ref Packet, Strings.Len(objPacket), 5000);
+                string Packet = new string('\0', 32678);
+                RTB_Temp.Text = DapiGetText(ref Packet, Strings.Len(Packet), 5000);
                 // Fewer than six characters of chat is treated as nothing to check.
-                if (Conversions.ToBoolean(RTB_Temp.TextLength > 5))
+                if (RTB_Temp.TextLength > 5)
                 {
                     // InStr is 1-based and returns 0 when there is no match. The loop stops with
                     // Current at the last "Starting New Game" line from the host, or at 1 if there
                     // is none.
                     while (Index > 0)
                     {
-                        Index = Strings.InStr(Current + 1, RTB_Temp.Text, HostName.ToString() + ": *** Starting New Game ***");
+                        Index = Strings.InStr(Current + 1, RTB_Temp.Text, HostName + ": *** Starting New Game ***");
                         if (Index > 0)
                             Current = Index;
                     }
@@ -727,15 +726,15 @@ namespace BingoHost
                         LN = Conversions.ToInteger(LB_Failsafe.Items[Index]);
                         TextFind = 0;
                         if (LN < 16)
-                            TextFind = Strings.InStr(Current, RTB_Temp.Text, HostName.ToString() + ":  B - " + LN.ToString() + " ");
+                            TextFind = Strings.InStr(Current, RTB_Temp.Text, HostName + ":  B - " + LN.ToString() + " ");
                         else if (LN < 31)
-                            TextFind = Strings.InStr(Current, RTB_Temp.Text, HostName.ToString() + ":  I - " + LN.ToString() + " ");
+                            TextFind = Strings.InStr(Current, RTB_Temp.Text, HostName + ":  I - " + LN.ToString() + " ");
                         else if (LN < 46)
-                            TextFind = Strings.InStr(Current, RTB_Temp.Text, HostName.ToString() + ":  N - " + LN.ToString() + " ");
+                            TextFind = Strings.InStr(Current, RTB_Temp.Text, HostName + ":  N - " + LN.ToString() + " ");
                         else if (LN < 61)
-                            TextFind = Strings.InStr(Current, RTB_Temp.Text, HostName.ToString() + ":  G - " + LN.ToString() + " ");
+                            TextFind = Strings.InStr(Current, RTB_Temp.Text, HostName + ":  G - " + LN.ToString() + " ");
                         else
-                            TextFind = Strings.InStr(Current, RTB_Temp.Text, HostName.ToString() + ":  O - " + LN.ToString() + " ");
+                            TextFind = Strings.InStr(Current, RTB_Temp.Text, HostName + ":  O - " + LN.ToString() + " ");
                         // The number is absent from chat since the new game began, so it is said
                         // again. The spoken text has no host prefix because the chat adds it.
                         if (TextFind == 0)
