@@ -98,7 +98,7 @@ namespace BingoHost
 				return;
 			object PlayerValue = LB_Players.SelectedItem;
 			string PlayerText = Conversions.ToString(PlayerValue);
-			if (Interaction.MsgBox("Are you sure you want to Delete " + PlayerText + "'s Cards ?", (MsgBoxStyle)4) == MsgBoxResult.Yes)
+			if (Interaction.MsgBox("Are you sure you want to Delete " + PlayerText + "'s Cards ?", MsgBoxStyle.YesNo) == MsgBoxResult.Yes)
 			{
 				int PlayerNumber = Array.IndexOf(PlayerName, PlayerValue);
 				// A player can own several cards, so every matching entry is cleared, not only the
@@ -125,7 +125,7 @@ namespace BingoHost
 			}
 			if (CB_BingoGame.Items.IndexOf(CB_GameNames.Text) > -1)
 			{
-				if (Interaction.MsgBox("This Game Already exsits, do you wish to Update ?", (MsgBoxStyle)4) == MsgBoxResult.Yes)
+				if (Interaction.MsgBox("This Game Already exsits, do you wish to Update ?", MsgBoxStyle.YesNo) == MsgBoxResult.Yes)
 				{
 					int GameNumber = Array.IndexOf(GameNames, CB_GameNames.Text);
 					string GameText = "";
@@ -246,7 +246,7 @@ namespace BingoHost
 			// Only saved games that are not built in can be deleted.
 			if (Conversions.ToBoolean(Operators.AndObject(GameNumber > -1, Operators.ConditionalCompareObjectEqual(HardCodeGame(CB_GameNames.Text), false, TextCompare: false))))
 			{
-				if (Interaction.MsgBox("Are you sure you want to delete '" + CB_GameNames.Text + "' from the Games List ?", (MsgBoxStyle)4) == MsgBoxResult.Yes)
+				if (Interaction.MsgBox("Are you sure you want to delete '" + CB_GameNames.Text + "' from the Games List ?", MsgBoxStyle.YesNo) == MsgBoxResult.Yes)
 				{
 					checked
 					{

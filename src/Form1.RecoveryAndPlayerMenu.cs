@@ -32,7 +32,7 @@ namespace BingoHost
 					DapiSpeak(ref speakthis, 5000);
 
 					// GET ROUNDS
-					a = Strings.InStr(RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(RTB_Recover.Text, "\n", CompareMethod.Binary);
 					// The first line of the file is the round number. InStr and Mid are 1-based,
 					// so a is the position of the first newline and Mid(1, a-1) takes everything
 					// before it.
@@ -41,12 +41,12 @@ namespace BingoHost
 
 					// Get Latest Game Modes
 					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					GameMode = Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull);
 
 					// Get Bingo Game Combo
 					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					// The saved game name is matched against the combo's current items. A name
 					// that is no longer listed leaves the selection unchanged and only shows a
 					// message.
@@ -62,7 +62,7 @@ namespace BingoHost
 
 					// Get JP Game Combo
 					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					purposenull2 = CB_JPGame.Items.IndexOf(Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull));
 					if (purposenull2 > -1)
 					{
@@ -75,18 +75,18 @@ namespace BingoHost
 
 					// Give Jackpot groups
 					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					JackPotGame = Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull);
 
 					// Get Set/Options
 					for (pl1 = 1; pl1 <= 8; pl1++)
 					{
 						purposenull = a + 1;
-						a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+						a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 						// Each of the eight prize lines starts with a one-character flag: "1"
 						// means enabled, anything else means disabled. The prize text starts after
 						// that flag.
-						if (Strings.StrComp(Strings.Mid(RTB_Recover.Text, purposenull, 1), "1", 0) == 0)
+						if (Strings.StrComp(Strings.Mid(RTB_Recover.Text, purposenull, 1), "1", CompareMethod.Binary) == 0)
 						{
 							Prizearray[pl1].Enabled = true;
 						}
@@ -102,41 +102,41 @@ namespace BingoHost
 
 					// Get Jackpot Amt
 					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					Label_JPAmount.Text = Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull);
 
 					// Get Pot
 					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					Label_Pot.Text = Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull);
 
 					// Get Cut
 					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					Label_HostCut.Text = Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull);
 
 					// Get Money Taken In
 					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					Label_TakenIn.Text = Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull);
 
 					// Get Money Given Out
 					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					Label_GivenOut.Text = Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull);
 
 					// Get Locations of array markers
-					int arrayone = Strings.InStr(a, RTB_Recover.Text, "*** ARRAY ONE ***\n", 0);
-					int arraytwo = Strings.InStr(arrayone, RTB_Recover.Text, "*** ARRAY TWO ***\n", 0);
-					int purposenull3 = Strings.InStr(arraytwo, RTB_Recover.Text, "*** ARRAY THREE ***\n", 0);
-					int purposenull4 = Strings.InStr(purposenull3, RTB_Recover.Text, "*** ARRAY FOUR ***\n", 0);
-					int purposenull5 = Strings.InStr(purposenull4, RTB_Recover.Text, "*** END OF ARRAY ***\n", 0);
+					int arrayone = Strings.InStr(a, RTB_Recover.Text, "*** ARRAY ONE ***\n", CompareMethod.Binary);
+					int arraytwo = Strings.InStr(arrayone, RTB_Recover.Text, "*** ARRAY TWO ***\n", CompareMethod.Binary);
+					int purposenull3 = Strings.InStr(arraytwo, RTB_Recover.Text, "*** ARRAY THREE ***\n", CompareMethod.Binary);
+					int purposenull4 = Strings.InStr(purposenull3, RTB_Recover.Text, "*** ARRAY FOUR ***\n", CompareMethod.Binary);
+					int purposenull5 = Strings.InStr(purposenull4, RTB_Recover.Text, "*** END OF ARRAY ***\n", CompareMethod.Binary);
 
 					// Get Players and Cards
-					a = Strings.InStr(arrayone, RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(arrayone, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					purposenull = a + 1;
-					purposenull2 = Strings.InStr(purposenull, RTB_Recover.Text, " - ", 0);
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+					purposenull2 = Strings.InStr(purposenull, RTB_Recover.Text, " - ", CompareMethod.Binary);
+					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					// Entries are read as "card - name" lines. Reading stops when the next newline
 					// or separator lies past the ARRAY TWO marker, or when none is found.
 					while ((a <= arraytwo) & (a > 0) & (purposenull2 <= arraytwo) & (purposenull2 > 0))
@@ -149,15 +149,15 @@ namespace BingoHost
 						// " - ".
 						PlayerName.SetValue((Strings.Mid(RTB_Recover.Text, purposenull2 + 3, a - purposenull2 - 3)), pl1);
 						purposenull = a + 1;
-						purposenull2 = Strings.InStr(purposenull, RTB_Recover.Text, " - ", 0);
-						a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+						purposenull2 = Strings.InStr(purposenull, RTB_Recover.Text, " - ", CompareMethod.Binary);
+						a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					}
 
 					// Get Bet Types
-					a = Strings.InStr(arraytwo, RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(arraytwo, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					purposenull = a + 1;
-					purposenull2 = Strings.InStr(purposenull, RTB_Recover.Text, " | ", 0);
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+					purposenull2 = Strings.InStr(purposenull, RTB_Recover.Text, " | ", CompareMethod.Binary);
+					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					// Bet lines use " | " as the separator and end at the ARRAY THREE marker. They
 					// fill the first null slot of BetName the same way players do.
 					while ((a <= purposenull3) & (a > 0) & (purposenull2 <= purposenull3) & (purposenull2 > 0))
@@ -166,14 +166,14 @@ namespace BingoHost
 						BetType.SetValue((Strings.Mid(RTB_Recover.Text, purposenull, (purposenull2 - purposenull))), pl1);
 						BetName.SetValue((Strings.Mid(RTB_Recover.Text, purposenull2 + 3, a - purposenull2 - 3)), pl1);
 						purposenull = a + 1;
-						purposenull2 = Strings.InStr(purposenull, RTB_Recover.Text, " | ", 0);
-						a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+						purposenull2 = Strings.InStr(purposenull, RTB_Recover.Text, " | ", CompareMethod.Binary);
+						a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					}
 
 					// Get Called Numbers
-					a = Strings.InStr(purposenull3, RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(purposenull3, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					while ((a <= purposenull4) & (a > 0))
 					{
 						// The called number doubles as the index into LabelArray, so each
@@ -182,20 +182,20 @@ namespace BingoHost
 						LB_CalledNumbers.Items.Add(purposenull2);
 						LabelArray[purposenull2].BackColor = Color.Red;
 						purposenull = a + 1;
-						a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+						a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					}
 					// Move past the ARRAY FOUR marker line before reading the winners.
-					a = Strings.InStr(purposenull4, RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(purposenull4, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					purposenull = a + 1;
 
 					// Get Bingo Winners
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					// Winner lines are copied as they are, up to the END OF ARRAY marker.
 					while ((a <= purposenull5) & (a > 0))
 					{
 						LB_BingoWinners.Items.Add(Strings.Mid(RTB_Recover.Text, purposenull, (a - purposenull)));
 						purposenull = a + 1;
-						a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", 0);
+						a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					}
 
 					// Display Competition

@@ -20,7 +20,7 @@ namespace BingoHost
             object objectValue = null;
             TimeSpan span;
             string text1 = "*** Starting New Game ***";
-            DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 5000);
             do
             {
                 this._potNow = DateAndTime.Now;
@@ -29,7 +29,7 @@ namespace BingoHost
             while (!(span.TotalMilliseconds >= this.interval));
             this._potStartTime = DateAndTime.Now;
             text1 = "Your Host is '" + this.HostName + "' and the game is Pot Bingo";
-            DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 5000);
             do
             {
                 this._potNow = DateAndTime.Now;
@@ -40,7 +40,7 @@ namespace BingoHost
             // Full costs two bets plus the jackpot share, and Half costs one bet plus the share.
             // Example: a bet of 10 and a share of 2 give 22t Full and 12t Half.
             text1 = "Bets are " + Conversions.ToString((this.NUD_PotBetAmount.Value * 2) + this.NUD_PotJPpercard.Value) + "t for Full or " + Conversions.ToString(this.NUD_PotBetAmount.Value + this.NUD_PotJPpercard.Value) + "t for Half";
-            DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 5000);
             do
             {
                 this._potNow = DateAndTime.Now;
@@ -49,7 +49,7 @@ namespace BingoHost
             while (!(span.TotalMilliseconds >= this.interval));
             this._potStartTime = DateAndTime.Now;
             text1 = Conversions.ToString(this.NUD_PotJPpercard.Value) + "t going into the Jackpot";
-            DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 5000);
             do
             {
                 this._potNow = DateAndTime.Now;
@@ -58,7 +58,7 @@ namespace BingoHost
             while (!(span.TotalMilliseconds >= this.interval));
             this._potStartTime = DateAndTime.Now;
             text1 = "There is a " + Conversions.ToString(this.NUD_PotMaxCards.Value) + " Card Limit";
-            DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 5000);
             do
             {
                 this._potNow = DateAndTime.Now;
@@ -78,7 +78,7 @@ namespace BingoHost
             object objectValue = null;
             TimeSpan span;
             string text1 = "*** Starting New Game ***";
-            DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 5000);
             do
             {
                 this._oddsNow = DateAndTime.Now;
@@ -87,7 +87,7 @@ namespace BingoHost
             while (!(span.TotalMilliseconds >= this.interval));
             this._oddsStartTime = DateAndTime.Now;
             text1 = "Your Host is '" + this.HostName + "' and the game is Odds Bingo";
-            DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 5000);
             do
             {
                 this._oddsNow = DateAndTime.Now;
@@ -98,7 +98,7 @@ namespace BingoHost
             // Both limits include the jackpot share. Example: min 5, max 50 and share 2 give 7t
             // and 52t.
             text1 = "Min Bets are " + Conversions.ToString(this.NUD_OddsMinBet.Value + this.NUD_OddsJPPerCard.Value) + "t / Max bets are " + Conversions.ToString(this.NUD_OddsMaxBet.Value + this.NUD_OddsJPPerCard.Value) + "t";
-            DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 5000);
             do
             {
                 this._oddsNow = DateAndTime.Now;
@@ -107,7 +107,7 @@ namespace BingoHost
             while (!(span.TotalMilliseconds >= this.interval));
             this._oddsStartTime = DateAndTime.Now;
             text1 = Conversions.ToString(this.NUD_OddsJPPerCard.Value) + "t going into the Jackpot";
-            DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 5000);
             do
             {
                 this._oddsNow = DateAndTime.Now;
@@ -116,7 +116,7 @@ namespace BingoHost
             while (!(span.TotalMilliseconds >= this.interval));
             this._oddsStartTime = DateAndTime.Now;
             text1 = "There is a " + Conversions.ToString(this.NUD_OddsMaxCards.Value) + " Card Limit";
-            DapiSpeak(ref text1, 0x1388);
+            DapiSpeak(ref text1, 5000);
             do
             {
                 this._oddsNow = DateAndTime.Now;
@@ -132,12 +132,12 @@ namespace BingoHost
                 if ((new decimal(this.LB_Players.Items.Count) > this.NUD_MaxOdds.Value) && (this.NUD_MaxOdds.Value > decimal.Zero))
                 {
                     text1 = "Odds are at Maximum of " + Conversions.ToString(this.NUD_MaxOdds.Value - decimal.One) + " to 1";
-                    DapiSpeak(ref text1, 0x1388);
+                    DapiSpeak(ref text1, 5000);
                 }
                 else
                 {
                     text1 = "Odds are currently " + Conversions.ToString(this.LB_Players.Items.Count - 1) + " to 1";
-                    DapiSpeak(ref text1, 0x1388);
+                    DapiSpeak(ref text1, 5000);
                 }
                 do
                 {
@@ -162,7 +162,7 @@ namespace BingoHost
                 int index = 0;
                 // Slot 0 is never written and stays 0, so the 25 numbers go in slots 1 to 25. A
                 // "00" in the card matches that slot and is rejected as a duplicate.
-                int[] numArray = new int[0x1a];
+                int[] numArray = new int[26];
                 do
                 {
                     int number = Conversions.ToInteger(Strings.Mid(Card, (index * 2) + 1, 2));
@@ -175,7 +175,7 @@ namespace BingoHost
                     numArray[index + 1] = number;
                     index++;
                 }
-                while (index <= 0x18);
+                while (index <= 24);
                 for (index = 0; index <= 4; index++)
                 {
                     for (int num3 = 1; num3 <= 5; num3++)
@@ -236,7 +236,7 @@ namespace BingoHost
             }
             else
             {
-                this.RTB_Temp.Text = DapiGetText(ref buffer, Strings.Len(buffer), 0x1388);
+                this.RTB_Temp.Text = DapiGetText(ref buffer, Strings.Len(buffer), 5000);
                 // The client's last line may have no line break after it, which the parsing below looks for
                 if (!this.RTB_Temp.Text.EndsWith("\n")) this.RTB_Temp.AppendText("\n");
                 // Finds the last occurrence of the host marker so that only registrations sent
@@ -321,7 +321,7 @@ namespace BingoHost
                                             {
                                                 this._startTime = DateAndTime.Now;
                                                 string text2 = "Your registration has been received";
-                                                DapiESP(ref text1, ref text2, 0x1388);
+                                                DapiESP(ref text1, ref text2, 5000);
                                                 do
                                                 {
                                                     this._now = DateAndTime.Now;
@@ -345,7 +345,7 @@ namespace BingoHost
                                         {
                                             this._startTime = DateAndTime.Now;
                                             string text3 = "Your registration has been received";
-                                            DapiESP(ref text1, ref text3, 0x1388);
+                                            DapiESP(ref text1, ref text3, 5000);
                                             do
                                             {
                                                 this._now = DateAndTime.Now;
@@ -380,7 +380,7 @@ namespace BingoHost
             for (num = 1; num < (code.Length + 1); num++)
             {
                 int num2 = Strings.Asc(Strings.Mid(code, num, 1));
-                if ((47 < num2) && (num2 < 0x3a))
+                if ((47 < num2) && (num2 < 58))
                 {
                     text = text + Strings.Mid(code, num, 1);
                 }
@@ -408,7 +408,7 @@ namespace BingoHost
                 Control label = this.PlayerLabelArray[index + 1];
                 // 99 marks the free spot. It is shown blank and red, so it counts as already
                 // covered.
-                if (number != 0x63)
+                if (number != 99)
                 {
                     label.Text = Conversions.ToString(number);
                     this.ToolTip2.SetToolTip(label, number.ToString());
@@ -431,7 +431,7 @@ namespace BingoHost
                 }
                 index++;
             }
-            while (index <= 0x18);
+            while (index <= 24);
             // Must run after every label has been coloured, because lines are found from the
             // colours just set.
             this.MakeRed();
@@ -464,7 +464,7 @@ namespace BingoHost
                 }
                 num += 5;
             }
-            while (num <= 0x15);
+            while (num <= 21);
             num = 1;
             do
             {
@@ -490,15 +490,15 @@ namespace BingoHost
             bool flag3 = (Operators.CompareString(this.PlayerLabelArray[num].BackColor.ToString(), "Color [White]", false) != 0)
                 && (Operators.CompareString(this.PlayerLabelArray[num + 6].BackColor.ToString(), "Color [White]", false) != 0)
                 && (Operators.CompareString(this.PlayerLabelArray[num + 12].BackColor.ToString(), "Color [White]", false) != 0)
-                && (Operators.CompareString(this.PlayerLabelArray[num + 0x12].BackColor.ToString(), "Color [White]", false) != 0)
-                && (Operators.CompareString(this.PlayerLabelArray[num + 0x18].BackColor.ToString(), "Color [White]", false) != 0);
+                && (Operators.CompareString(this.PlayerLabelArray[num + 18].BackColor.ToString(), "Color [White]", false) != 0)
+                && (Operators.CompareString(this.PlayerLabelArray[num + 24].BackColor.ToString(), "Color [White]", false) != 0);
             if (flag3)
             {
                 this.PlayerLabelArray[num].BackColor = Color.Red;
                 this.PlayerLabelArray[num + 6].BackColor = Color.Red;
                 this.PlayerLabelArray[num + 12].BackColor = Color.Red;
-                this.PlayerLabelArray[num + 0x12].BackColor = Color.Red;
-                this.PlayerLabelArray[num + 0x18].BackColor = Color.Red;
+                this.PlayerLabelArray[num + 18].BackColor = Color.Red;
+                this.PlayerLabelArray[num + 24].BackColor = Color.Red;
             }
             num = 5;
             // Diagonal through labels 5, 9, 13, 17 and 21.
@@ -506,14 +506,14 @@ namespace BingoHost
                 && (Operators.CompareString(this.PlayerLabelArray[num + 4].BackColor.ToString(), "Color [White]", false) != 0)
                 && (Operators.CompareString(this.PlayerLabelArray[num + 8].BackColor.ToString(), "Color [White]", false) != 0)
                 && (Operators.CompareString(this.PlayerLabelArray[num + 12].BackColor.ToString(), "Color [White]", false) != 0)
-                && (Operators.CompareString(this.PlayerLabelArray[num + 0x10].BackColor.ToString(), "Color [White]", false) != 0);
+                && (Operators.CompareString(this.PlayerLabelArray[num + 16].BackColor.ToString(), "Color [White]", false) != 0);
             if (flag4)
             {
                 this.PlayerLabelArray[num].BackColor = Color.Red;
                 this.PlayerLabelArray[num + 4].BackColor = Color.Red;
                 this.PlayerLabelArray[num + 8].BackColor = Color.Red;
                 this.PlayerLabelArray[num + 12].BackColor = Color.Red;
-                this.PlayerLabelArray[num + 0x10].BackColor = Color.Red;
+                this.PlayerLabelArray[num + 16].BackColor = Color.Red;
             }
             return objectValue;
         }
@@ -559,7 +559,7 @@ namespace BingoHost
                                 {
                                     this._macroStartTime = DateAndTime.Now;
                                     string text1 = Strings.Mid(str, index, num3 - index);
-                                    DapiSpeak(ref text1, 0x7530);
+                                    DapiSpeak(ref text1, 30000);
                                     do
                                     {
                                         this._macroNow = DateAndTime.Now;
@@ -572,7 +572,7 @@ namespace BingoHost
                             {
                                 this._macroStartTime = DateAndTime.Now;
                                 string text2 = Strings.Mid(str, index);
-                                DapiSpeak(ref text2, 0x7530);
+                                DapiSpeak(ref text2, 30000);
                                 do
                                 {
                                     this._macroNow = DateAndTime.Now;
