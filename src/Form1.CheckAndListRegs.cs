@@ -17,7 +17,6 @@ namespace BingoHost
         {
             bool askForRegs = false;
             bool checkOk = true;
-            object result;
             string text;
             TimeSpan timeSpan;
             int cardCount;
@@ -30,7 +29,6 @@ namespace BingoHost
             if (!DapiIsVZThere())
             {
                 Interaction.MsgBox("VZones is not running", MsgBoxStyle.OkOnly, null);
-                result = null;
             }
             else
             {
@@ -342,10 +340,8 @@ namespace BingoHost
                 {
                     AskForRegsPOTmode();
                 }
-
-                result = default(object);
             }
-            return result;
+            return null;
         }
 
         /// <summary>
@@ -358,7 +354,6 @@ namespace BingoHost
             bool askForRegs = false;
             bool checkOk = true;
             string betText;
-            object result;
             string text;
             TimeSpan timeSpan;
             int paid;
@@ -369,7 +364,6 @@ namespace BingoHost
             if (!DapiIsVZThere())
             {
                 Interaction.MsgBox("VZones is not running", MsgBoxStyle.OkOnly, null);
-                result = null;
             }
             else
             {
@@ -666,10 +660,8 @@ namespace BingoHost
                 {
                     AskForRegsOddsmode();
                 }
-
-                result = default(object);
             }
-            return result;
+            return null;
         }
 
         /// <summary>
@@ -720,7 +712,6 @@ namespace BingoHost
         private object ListRegsFREEMODE()
         {
             TimeSpan timeSpan;
-            object result;
             int lastIndex;
             int cardCount;
             int index;
@@ -728,7 +719,6 @@ namespace BingoHost
             if (!DapiIsVZThere())
             {
                 Interaction.MsgBox("VZones is not running", MsgBoxStyle.OkOnly, null);
-                result = null;
             }
             else
             {
@@ -881,10 +871,8 @@ namespace BingoHost
                     AskForRegsFREEMode();
                     Enabled = true;
                 }
-
-                result = default(object);
             }
-            return result;
+            return null;
         }
 
     }

@@ -591,7 +591,7 @@ namespace BingoHost
 			// CallingNumber is 1 while a call is in progress. Timer2_Tick keeps waiting while it
 			// is 1, and the value goes back to 0 at the end of this method.
 			CallingNumber = 1;
-			bool mynotfound = default;
+			bool mynotfound;
 			int CurrentNumber = 0;
 			int noc;
 			checked

@@ -225,7 +225,6 @@ namespace BingoHost
         // This function loads the game files
         private System.Object LoadGames()
         {
-            object result = default;
             if (File.Exists(recoverpath + "\\BingoHostGames.BHG"))
             {
                 RTB_Temp.LoadFile(recoverpath + "\\BingoHostGames.BHG", RichTextBoxStreamType.PlainText);
@@ -270,7 +269,7 @@ namespace BingoHost
                     temp1 = Strings.InStr(pos + 1, RTB_Temp.Text, "\n|_|~@~|_|\n");
                 }
             }
-            return result;
+            return null;
         }
 
         // checks Card Bingo for Diagonal Wins > 1
@@ -611,7 +610,6 @@ namespace BingoHost
             // _freeStartTime is reset before every message, so each of the four announcements gets its own
             // interval wait, measured from the start of its speech call.
             _freeStartTime = DateAndTime.Now;
-            object ReturnValue = default;
             TimeSpan f;
             string messagestring = "*** Starting New Game ***";
             DapiSpeak(ref messagestring, 5000);
@@ -659,7 +657,7 @@ namespace BingoHost
                 f = _freeNow.Subtract(_freeStartTime);
             }
             // This always returns null; callers only rely on the side effects.
-            return ReturnValue;
+            return null;
         }
         
     }

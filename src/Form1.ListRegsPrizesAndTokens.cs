@@ -8,10 +8,9 @@ namespace BingoHost
     public partial class Form1
     {
         object ListRegsPOT() {
-            object functionReturnValue = null;
             if (!DapiIsVZThere()) {
                 Interaction.MsgBox("VZones is not running");
-                return functionReturnValue;
+                return null;
             }
             _listPotStartTime = DateAndTime.Now;
             // Mid is 1-based, so this speaks the player-count label from its 17th character
@@ -220,21 +219,20 @@ namespace BingoHost
             // Button_GetRegs is enabled, and the form is disabled for its duration.
             this.Enabled = true;
             if (!Button_GetRegs.Enabled)
-                return functionReturnValue;
+                return null;
             this.Enabled = false;
             AskForRegsPOTmode();
             this.Enabled = true;
-            return functionReturnValue;
+            return null;
         }
         /// <summary>
         /// Same listing as the pot mode, but the card limit comes from NUD_OddsMaxCards, and the
         /// paid count is read from the text of the bet entry that precedes its "@".
         /// </summary>
         object ListRegsODDS() {
-            object functionReturnValue = null;
             if (!DapiIsVZThere()) {
                 Interaction.MsgBox("VZones is not running");
-                return functionReturnValue;
+                return null;
             }
             _listOddsStartTime = DateAndTime.Now;
             string header = "There are " + Strings.Mid(NoOfPlayers.Text, 17) + " Players, with a total of " + LB_Players.Items.Count + " Cards";
@@ -437,21 +435,20 @@ namespace BingoHost
             }
             this.Enabled = true;
             if (!Button_GetRegs.Enabled)
-                return functionReturnValue;
+                return null;
             this.Enabled = false;
             AskForRegsOddsmode();
             this.Enabled = true;
-            return functionReturnValue;
+            return null;
         }
         /// <summary>
         /// Plain listing with no limit or payment checks. It closes with an end-of-list line and
         /// does not ask for registrations.
         /// </summary>
         object StandardListRegs() {
-            object functionReturnValue = null;
             if (!DapiIsVZThere()) {
                 Interaction.MsgBox("VZones is not running");
-                return functionReturnValue;
+                return null;
             }
             _listStartTime = DateAndTime.Now;
             string header = "There are " + Strings.Mid(NoOfPlayers.Text, 17) + " Players, with a total of " + LB_Players.Items.Count + " Cards";
@@ -513,7 +510,7 @@ namespace BingoHost
             while (_listNow.Subtract(_listStartTime).TotalMilliseconds < interval) {
                 _listNow = DateAndTime.Now;
             }
-            return functionReturnValue;
+            return null;
         }
         /// <summary>
         /// The button is disabled for the whole announcement so a second click cannot start an
@@ -568,10 +565,9 @@ namespace BingoHost
                         _prizesStartTime = DateAndTime.Now;
                         // DapiSpeak takes the text by reference, so whatever it leaves in jpText
                         // is written back to the label.
-                        Label jpLabel = Label_JPAmount;
                         string jpText = Label_JPAmount.Text;
                         DapiSpeak(ref jpText, 5000);
-                        jpLabel.Text = jpText;
+                        Label_JPAmount.Text = jpText;
 
                         _prizesNow = DateAndTime.Now;
                         while (_prizesNow.Subtract(_prizesStartTime).TotalMilliseconds < interval) {

@@ -11,10 +11,10 @@ namespace BingoHost
         {
             checked
             {
-                int lastFound = default(int);
-                int startIndex = default(int);
-                int otherIndex = default(int);
-                int amount = default(int);
+                int lastFound;
+                int startIndex;
+                int otherIndex;
+                int amount;
                 string buffer = new string('\0', 32678);
                 Enabled = false;
 
@@ -339,7 +339,6 @@ namespace BingoHost
         /// </summary>
         private object ShowOddsBets()
         {
-            object functionReturnValue = null;
             checked
             {
                 LB_OddsBets.Items.Clear();
@@ -355,7 +354,7 @@ namespace BingoHost
                 Button_StartNumbers.Enabled = false;
 
                 RunBackUp();
-                return functionReturnValue;
+                return null;
             }
         }
 
@@ -497,7 +496,6 @@ namespace BingoHost
                     winnings = bet * (index - 1);
                 }
 
-                object result = null;
                 string message = Avie + "'s Bingo call is good and wins " + winnings.ToString() + "t with a " + bet.ToString() + " bet";
                 DapiSpeak(ref message, 5000);
                 AddToLog(Avie, winnings.ToString() + "t with a " + bet.ToString() + " bet");
@@ -505,7 +503,7 @@ namespace BingoHost
                 bet = Conversions.ToInteger(Label_GivenOut.Text);
                 bet += winnings;
                 Label_GivenOut.Text = bet.ToString();
-                return result;
+                return null;
             }
         }
 
@@ -557,8 +555,7 @@ namespace BingoHost
             GB_Settings.SendToBack();
             GB_Settings.Visible = false;
             GB_Settings.Enabled = false;
-            object result = default(object);
-            return result;
+            return null;
         }
 
         private void Button_NumbersLeft_Click(object sender, System.EventArgs e)

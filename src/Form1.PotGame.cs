@@ -178,9 +178,8 @@ public partial class Form1 : System.Windows.Forms.Form {
                 cutt = TB_AviePotBet.Text + " pays " + cut2 + "t for 1 Half card";
                 DapiSpeak(ref cutt, 5000);
             } else {
-                String[] cutt = { TB_AviePotBet.Text ," pays " ,cut2.ToString() ,"t for " ,NUD_AddBetPotCards.Value.ToString()," Half cards"};
-                String cuttt = String.Concat(cutt);
-                DapiSpeak(ref cuttt, 5000);
+                String cutt = TB_AviePotBet.Text + " pays " + cut2 + "t for " + NUD_AddBetPotCards.Value + " Half cards";
+                DapiSpeak(ref cutt, 5000);
             }
             // Any tokens above the cost stay against the same avatar for a further bet or a
             // donation. An exact payment clears the entry.
@@ -224,9 +223,8 @@ public partial class Form1 : System.Windows.Forms.Form {
                 cutt =TB_AviePotBet.Text + " pays " + cut2 +"t for 1 Full card";
                 DapiSpeak(ref cutt, 5000);
             } else {
-                String[] cutt = { TB_AviePotBet.Text ," pays " ,cut2.ToString() ,"t for " ,NUD_AddBetPotCards.Value.ToString()," Full cards"};
-                String cuttt = String.Concat(cutt);
-                DapiSpeak(ref cuttt, 5000);
+                String cutt = TB_AviePotBet.Text + " pays " + cut2 + "t for " + NUD_AddBetPotCards.Value + " Full cards";
+                DapiSpeak(ref cutt, 5000);
             }
             if (cut2 != cut) {
                 NUD_PotTokenAmount.Value = (cut - cut2);
@@ -247,7 +245,6 @@ public partial class Form1 : System.Windows.Forms.Form {
         LB_PotBets.Items.Clear();
 
         int i = 0;
-        object _functionReturnValue = null;
         int lastIndex = BetName.Length - 1;
         for (i = 0; i <= lastIndex; i++) {
             if (BetName.GetValue(i) != null) {
@@ -263,7 +260,7 @@ public partial class Form1 : System.Windows.Forms.Form {
         // Adding or removing any bet disables starting numbers and writes a backup.
         Button_StartNumbers.Enabled = false;
         RunBackUp();
-        return _functionReturnValue;
+        return null;
     }
 
     void Button_AddTOJPPot_Click(object sender, EventArgs e) {
@@ -421,7 +418,6 @@ public partial class Form1 : System.Windows.Forms.Form {
     object PotWinner(string Avie) {
         int i = Array.IndexOf(BetName, Avie);
         string t = BetType[i];
-        object _functionReturnValue = null;
         if (Strings.Mid(t, t.Length - 3) == "Half") {
             i = Convert.ToInt32(Prizearray[1].Text);
             int HalfWin = i / 2;
@@ -441,7 +437,7 @@ public partial class Form1 : System.Windows.Forms.Form {
             AddToLog(Avie, " the Full " + Prizearray[1].Text + "t");
             Prizearray[1].Text = "The Pot of " + Prizearray[1].Text + "t Was Won By - " + Avie;
         }
-        return _functionReturnValue;
+        return null;
     }
     #endregion
 

@@ -81,7 +81,6 @@ namespace BingoHost
 		{
 			int i;
 			int index;
-			object funcresult = null;
 			string stemp;
 			LB_PrizeSets.Items.Clear();
 			// Nulls sort ahead of strings, so the filled sets stay at the end of the array in name
@@ -99,7 +98,7 @@ namespace BingoHost
 			// Every change to the sets also rewrites the recovery file, so it always mirrors the
 			// list.
 			SavePrizeSets(recoverpath + "\\BingoPrizes.bps");
-			return funcresult;
+			return null;
 		}
 		//-----------------------------------------------------------------------------
 		private void Button_SetPrizes_Click(System.Object sender, System.EventArgs e)
@@ -129,7 +128,6 @@ namespace BingoHost
 			// PrizeSetConfig having sorted the array.
 			i = Array.LastIndexOf(PrizeSetsArray, null) + 1;
 			stemp = Convert.ToString(PrizeSetsArray.GetValue(index + i));
-			index = Strings.InStr(stemp, "\n");
 			// This points just past the name line. Each pass below reads one newline-terminated
 			// prize line, matching the 8 lines written when the set was collected.
 			index = Strings.InStr(stemp, "\n") + 1;
@@ -149,7 +147,6 @@ namespace BingoHost
 			string stext = "0";
 			string sfront = "";
 			FileStream fs;
-			object funcresult = null;
 			StreamWriter sWriter;
 			while(i < PrizeSetsArray.Length) {
 				// The file is one line of numbered markers with entries between them, e.g. two
@@ -172,7 +169,7 @@ namespace BingoHost
 			sWriter.WriteLine(sfront);
 			sWriter.Close();
 			fs.Close();
-			return funcresult;
+			return null;
 		}
 		//-----------------------------------------------------------------------------
 		private object LoadPrizeSets(string filename)
@@ -187,7 +184,6 @@ namespace BingoHost
 			// The array is cleared first, so slots the file marks "Empty" come back as null rather
 			// than keeping old sets.
 			Array.Clear(PrizeSetsArray, 0, PrizeSetsArray.Length);
-			object funcresult = null;
 			FileStream fs;
 			StreamReader sReader;
 			//---------------
@@ -216,7 +212,7 @@ namespace BingoHost
 			}
 			// This re-sorts, refills the list box and writes the loaded sets to the recovery file.
 			PrizeSetConfig();
-			return funcresult;
+			return null;
 		}
 		//-----------------------------------------------------------------------------
 		private void Button_SavePrizeSet_Click(System.Object sender, System.EventArgs e)
@@ -612,7 +608,6 @@ namespace BingoHost
 		//-----------------------------------------------------------------------------
 		private object CheckRegsFREEMODE()
 		{
-			object funcresult = null;
 			TimeSpan diff;
 			DateTime timestamp;
 			DateTime currenttime;
@@ -678,7 +673,7 @@ namespace BingoHost
 					diff = currenttime.Subtract(timestamp);
 				}
 			}
-			return funcresult;
+			return null;
 		}
 	}
 }

@@ -522,7 +522,6 @@ namespace BingoHost
 		private object Checkwatchlist()
 		{
 			int rpl1 = 0;
-			object functiontemp = default(object);
 			string tempbarcode;
 			TimeSpan TSinterval;
 			DateTime starttime;
@@ -643,7 +642,7 @@ namespace BingoHost
 				}
 			}
 
-			return functiontemp;
+			return null;
 		}
 	}
 }

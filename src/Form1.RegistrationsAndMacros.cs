@@ -17,7 +17,6 @@ namespace BingoHost
         private object AskForRegsPOTmode()
         {
             this._potStartTime = DateAndTime.Now;
-            object objectValue = null;
             TimeSpan span;
             string text1 = "*** Starting New Game ***";
             DapiSpeak(ref text1, 5000);
@@ -65,7 +64,7 @@ namespace BingoHost
                 span = this._potNow.Subtract(this._potStartTime);
             }
             while (!(span.TotalMilliseconds >= this.interval));
-            return objectValue;
+            return null;
         }
 
         /// <summary>
@@ -75,7 +74,6 @@ namespace BingoHost
         private object AskForRegsOddsmode()
         {
             this._oddsStartTime = DateAndTime.Now;
-            object objectValue = null;
             TimeSpan span;
             string text1 = "*** Starting New Game ***";
             DapiSpeak(ref text1, 5000);
@@ -146,7 +144,7 @@ namespace BingoHost
                 }
                 while (!(span.TotalMilliseconds >= this.interval));
             }
-            return objectValue;
+            return null;
         }
 
         /// <summary>
@@ -156,7 +154,7 @@ namespace BingoHost
         /// </summary>
         private object ValidBingoCard(string Card)
         {
-            object objectValue = null;
+            object objectValue;
             if (Card.Length == 50)
             {
                 int index = 0;
@@ -226,7 +224,6 @@ namespace BingoHost
             int startIndex = 0;
             this.RTB_Temp.Clear();
             TimeSpan span;
-            object objectValue = null;
             // 32678 characters of padding serve as the receive buffer, and its length is passed as
             // the capacity to DapiGetText.
             string buffer = new string('\0', 32678);
@@ -366,7 +363,7 @@ namespace BingoHost
                 }
             }
             this.RefreshPlayers();
-            return objectValue;
+            return null;
         }
 
         /// <summary>
@@ -445,7 +442,6 @@ namespace BingoHost
         private object MakeRed()
         {
             int num = 1;
-            object objectValue = null;
             do
             {
                 // Rows start at labels 1, 6, 11, 16 and 21.
@@ -515,7 +511,7 @@ namespace BingoHost
                 this.PlayerLabelArray[num + 12].BackColor = Color.Red;
                 this.PlayerLabelArray[num + 16].BackColor = Color.Red;
             }
-            return objectValue;
+            return null;
         }
 
         private void Button_ExitMacro_Click(object eventSender, EventArgs eventArgs)
@@ -533,7 +529,6 @@ namespace BingoHost
         {
             string str;
             TimeSpan span;
-            object objectValue = null;
             if (ObjectType.ObjTst(this.MacroArray.GetValue(MacroNo), null, false) != 0)
             {
                 str = Conversions.ToString(this.MacroArray.GetValue(MacroNo));
@@ -591,7 +586,7 @@ namespace BingoHost
             {
                 Interaction.MsgBox("No Macro to Say", MsgBoxStyle.OkOnly, null);
             }
-            return objectValue;
+            return null;
         }
 
         private object SaveMacrostofile(string filename)
@@ -616,12 +611,11 @@ namespace BingoHost
             str = Conversions.ToString(num);
             str2 = str2 + "@~@" + str + "@~@";
             FileStream stream = new FileStream(filename, FileMode.Create);
-            object objectValue = null;
             StreamWriter writer = new StreamWriter(stream);
             writer.WriteLine(str2);
             writer.Close();
             stream.Close();
-            return objectValue;
+            return null;
         }
 
         /// <summary>

@@ -25,14 +25,12 @@ namespace BingoHost
 			Label_JPAmount.Text = Conversions.ToString(b);
 			if (decimal.Compare(NUD_Amount.Value, 0) > 0)
 			{
-				string[] w = {TB_AvieName.Text, " Donates ", NUD_Amount.Value.ToString(), "t To the Jackpot, The JackPot is now ", Label_JPAmount.Text, "t"};
-				string message = string.Concat(w);
+				string message = TB_AvieName.Text + " Donates " + NUD_Amount.Value + "t To the Jackpot, The JackPot is now " + Label_JPAmount.Text + "t";
 				DapiSpeak(ref message, 5000);
 			}
 			else if (decimal.Compare(NUD_Amount.Value, 0) < 0)
 			{
-				string[] g = {TB_AvieName.Text, " Has Removed ", decimal.Negate(NUD_Amount.Value).ToString(), "t From the Jackpot, Making it now ", Label_JPAmount.Text, "t"};
-				string message = string.Concat(g);
+				string message = TB_AvieName.Text + " Has Removed " + decimal.Negate(NUD_Amount.Value) + "t From the Jackpot, Making it now " + Label_JPAmount.Text + "t";
 				DapiSpeak(ref message, 5000);
 			}
 			TB_AvieName.Text = "";
@@ -254,7 +252,7 @@ namespace BingoHost
 				Button_OddsGame.Enabled = true;
 				return null;
 			}
-			string emptyBuffer = null;
+			string emptyBuffer;
 			int Timex = 0;
 			HostName = "Unknown";
 

@@ -16,7 +16,6 @@ namespace BingoHost
         /// </summary>
         private object CheckAll()
         {
-            object result = null;
             string pCard;
             TimeSpan t;
             string s1;
@@ -25,86 +24,29 @@ namespace BingoHost
             // always runs.
             if (String.Compare(CB_JPGame.Text, "<NONE>", false) != 0)
             {
-                
+                int loopTo1 = PlayerName.Length - 1;
+                int i = 0;
+                for (; i <= loopTo1; i++)
                 {
-                    var withBlock = LB_WatchedESPed;
-                    int loopTo1 = PlayerName.Length - 1;
-                    int i = 0;
-                    for (; i <= loopTo1; i++)
+                    // PlayerName may have unused null slots.
+                    if (Operators.ConditionalCompareObjectNotEqual(PlayerName.GetValue(i), null, false))
                     {
-                        // PlayerName may have unused null slots.
-                        if (Operators.ConditionalCompareObjectNotEqual(PlayerName.GetValue(i), null, false))
-                        {
-                            s1 = Conversions.ToString(PlayerName.GetValue(i));
-                            // Names beginning with "Bingo:" are skipped. The length test runs
-                            // first so that Substring(0, 6) is not reached on short names.
-                            if (s1.Length < 7 || String.Compare(s1.Substring(0, 6), "Bingo:", false) != 0)
-                            {
-                                // The key joins the name and the 50-character card, so one player
-                                // holding several cards is tracked per card.
-                                if (withBlock.Items.IndexOf(s1 + Conversions.ToString(PlayerCards.GetValue(i)) + "JackPot") == -1)
-                                {
-                                    pCard = "";
-                                    int a = 0;
-                                    do
-                                    {
-                                        // A cell counts as marked when its number has been called
-                                        // or when it is the free cell 99.
-                                        if (LB_CalledNumbers.Items.IndexOf(Conversions.ToInteger(Conversions.ToString(PlayerCards.GetValue(i)).Substring(a * 2, 2))) > -1 || Conversions.ToInteger(Conversions.ToString(PlayerCards.GetValue(i)).Substring(a * 2, 2)) == 99)
-                                        {
-                                            pCard += "1";
-                                        }
-                                        else
-                                        {
-                                            pCard += "0";
-                                        }
-                                        a += 1;
-                                    }
-                                    while (a <= 24);
-                                    if (Conversions.ToBoolean(ValidCall(pCard, "Jackpot")))
-                                    {
-                                        // The key is recorded before the message is sent, so the
-                                        // same card is not announced again on the next scan.
-                                        withBlock.Items.Add(s1 + Conversions.ToString(PlayerCards.GetValue(i)) + "JackPot");
-                                        SafeTime = System.DateTime.Now;
-                                        string sSpeak = "You've Got JackPot!!";
-                                        DapiESP(ref s1, ref sSpeak, 5000);
-                                        SafeTimeB = System.DateTime.Now;
-                                        t = SafeTimeB.Subtract(SafeTime);
-                                        // This holds the loop at least interval ms after the
-                                        // whisper before the next player is handled.
-                                        while (t.TotalMilliseconds < interval)
-                                        {
-                                            SafeTimeB = System.DateTime.Now;
-                                            t = SafeTimeB.Subtract(SafeTime);
-                                        }
-                                    }
-                                }
-                            }
-                        }
-                    }
-                }
-            }
-
-            {
-                var withBlock1 = LB_WatchedESPed;
-                int loopTo2 = PlayerName.Length - 1;
-                int i1 = 0;
-                for (; i1 <= loopTo2; i1++)
-                {
-                    if (Operators.ConditionalCompareObjectNotEqual(PlayerName.GetValue(i1), null, false))
-                    {
-                        s1 = Conversions.ToString(PlayerName.GetValue(i1));
+                        s1 = Conversions.ToString(PlayerName.GetValue(i));
+                        // Names beginning with "Bingo:" are skipped. The length test runs
+                        // first so that Substring(0, 6) is not reached on short names.
                         if (s1.Length < 7 || String.Compare(s1.Substring(0, 6), "Bingo:", false) != 0)
                         {
-
-                            if (withBlock1.Items.IndexOf(s1 + Conversions.ToString(PlayerCards.GetValue(i1)) + "Bingo") == -1)
+                            // The key joins the name and the 50-character card, so one player
+                            // holding several cards is tracked per card.
+                            if (LB_WatchedESPed.Items.IndexOf(s1 + Conversions.ToString(PlayerCards.GetValue(i)) + "JackPot") == -1)
                             {
                                 pCard = "";
                                 int a = 0;
                                 do
                                 {
-                                    if (LB_CalledNumbers.Items.IndexOf(Conversions.ToInteger(Conversions.ToString(PlayerCards.GetValue(i1)).Substring(a * 2, 2))) > -1 || Conversions.ToInteger(Conversions.ToString(PlayerCards.GetValue(i1)).Substring(a * 2, 2)) == 99)
+                                    // A cell counts as marked when its number has been called
+                                    // or when it is the free cell 99.
+                                    if (LB_CalledNumbers.Items.IndexOf(Conversions.ToInteger(Conversions.ToString(PlayerCards.GetValue(i)).Substring(a * 2, 2))) > -1 || Conversions.ToInteger(Conversions.ToString(PlayerCards.GetValue(i)).Substring(a * 2, 2)) == 99)
                                     {
                                         pCard += "1";
                                     }
@@ -115,15 +57,18 @@ namespace BingoHost
                                     a += 1;
                                 }
                                 while (a <= 24);
-                                if (Conversions.ToBoolean(ValidCall(pCard, "Bingo")))
+                                if (Conversions.ToBoolean(ValidCall(pCard, "Jackpot")))
                                 {
-                                    withBlock1.Items.Add(s1 + Conversions.ToString(PlayerCards.GetValue(i1)) + "Bingo");
-
+                                    // The key is recorded before the message is sent, so the
+                                    // same card is not announced again on the next scan.
+                                    LB_WatchedESPed.Items.Add(s1 + Conversions.ToString(PlayerCards.GetValue(i)) + "JackPot");
                                     SafeTime = System.DateTime.Now;
-                                    string sSpeak = "You've Got Bingo!!";
+                                    string sSpeak = "You've Got JackPot!!";
                                     DapiESP(ref s1, ref sSpeak, 5000);
                                     SafeTimeB = System.DateTime.Now;
                                     t = SafeTimeB.Subtract(SafeTime);
+                                    // This holds the loop at least interval ms after the
+                                    // whisper before the next player is handled.
                                     while (t.TotalMilliseconds < interval)
                                     {
                                         SafeTimeB = System.DateTime.Now;
@@ -135,7 +80,54 @@ namespace BingoHost
                     }
                 }
             }
-            return result;
+
+            int loopTo2 = PlayerName.Length - 1;
+            int i1 = 0;
+            for (; i1 <= loopTo2; i1++)
+            {
+                if (Operators.ConditionalCompareObjectNotEqual(PlayerName.GetValue(i1), null, false))
+                {
+                    s1 = Conversions.ToString(PlayerName.GetValue(i1));
+                    if (s1.Length < 7 || String.Compare(s1.Substring(0, 6), "Bingo:", false) != 0)
+                    {
+
+                        if (LB_WatchedESPed.Items.IndexOf(s1 + Conversions.ToString(PlayerCards.GetValue(i1)) + "Bingo") == -1)
+                        {
+                            pCard = "";
+                            int a = 0;
+                            do
+                            {
+                                if (LB_CalledNumbers.Items.IndexOf(Conversions.ToInteger(Conversions.ToString(PlayerCards.GetValue(i1)).Substring(a * 2, 2))) > -1 || Conversions.ToInteger(Conversions.ToString(PlayerCards.GetValue(i1)).Substring(a * 2, 2)) == 99)
+                                {
+                                    pCard += "1";
+                                }
+                                else
+                                {
+                                    pCard += "0";
+                                }
+                                a += 1;
+                            }
+                            while (a <= 24);
+                            if (Conversions.ToBoolean(ValidCall(pCard, "Bingo")))
+                            {
+                                LB_WatchedESPed.Items.Add(s1 + Conversions.ToString(PlayerCards.GetValue(i1)) + "Bingo");
+
+                                SafeTime = System.DateTime.Now;
+                                string sSpeak = "You've Got Bingo!!";
+                                DapiESP(ref s1, ref sSpeak, 5000);
+                                SafeTimeB = System.DateTime.Now;
+                                t = SafeTimeB.Subtract(SafeTime);
+                                while (t.TotalMilliseconds < interval)
+                                {
+                                    SafeTimeB = System.DateTime.Now;
+                                    t = SafeTimeB.Subtract(SafeTime);
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            return null;
         }
 
         private void MI_AlwaysOnTop_Click(object sender, EventArgs e)
@@ -216,7 +208,6 @@ namespace BingoHost
         public object AddToLog(string Avie, string prize)
         {
             NowTime = System.DateTime.Now;
-            object result = null;
             StreamWriter Writefile = File.AppendText(recoverpath + "\\BingoLog.bbu");
             Writefile.WriteLine(GameMode + " | " + NowTime + " | Round " + RoundNumber + " | " + Avie + " won " + prize);
             Writefile.Flush();
@@ -226,7 +217,7 @@ namespace BingoHost
             Writefile.WriteLine("Round " + RoundNumber + " | " + Avie + " won " + prize);
             Writefile.Flush();
             Writefile.Close();
-            return result;
+            return null;
         }
 
         private void MI_NeededNumbersBingo_Click(object sender, EventArgs e)
@@ -693,7 +684,6 @@ namespace BingoHost
         /// </summary>
         private object FailSafe()
         {
-            object result = null;
 
             if (!DapiIsVZThere())
             {
@@ -703,8 +693,8 @@ namespace BingoHost
             {
                 int Current = 1;
                 int Index = 1;
-                int TextFind = 1;
-                int LN = 1;
+                int TextFind;
+                int LN;
                 // This is a fixed-size buffer for the chat text, passed with its length.
                 string Packet = new string('\0', 32678);
                 RTB_Temp.Text = DapiGetText(ref Packet, Strings.Len(Packet), 5000);
@@ -724,7 +714,6 @@ namespace BingoHost
                     for (Index = 0; Index <= loopTo; Index++)
                     {
                         LN = Conversions.ToInteger(LB_Failsafe.Items[Index]);
-                        TextFind = 0;
                         if (LN < 16)
                             TextFind = Strings.InStr(Current, RTB_Temp.Text, HostName + ":  B - " + LN.ToString() + " ");
                         else if (LN < 31)
@@ -777,7 +766,7 @@ namespace BingoHost
                     }
                 }
             }
-            return result;
+            return null;
         }
 
         
