@@ -15,10 +15,10 @@ namespace BingoHost
 
 		void MI_Recover_Click(object sender, System.EventArgs e)
 		{
-			int a;
-			int purposenull;
-			int purposenull2;
-			int pl1;
+			int lineEnd;
+			int lineStart;
+			int found;
+			int index;
 			string speakthis;
 
             if (File.Exists(recoverpath + "\\BingoHostRecover.hbu"))
@@ -32,28 +32,28 @@ namespace BingoHost
 					DapiSpeak(ref speakthis, 5000);
 
 					// GET ROUNDS
-					a = Strings.InStr(RTB_Recover.Text, "\n", CompareMethod.Binary);
+					lineEnd = Strings.InStr(RTB_Recover.Text, "\n", CompareMethod.Binary);
 					// The first line of the file is the round number. InStr and Mid are 1-based,
-					// so a is the position of the first newline and Mid(1, a-1) takes everything
-					// before it.
-					RoundNumber = Convert.ToInt32(Convert.ToDouble(Strings.Mid(RTB_Recover.Text, 1, a-1)));
+					// so lineEnd is the position of the first newline and Mid(1, lineEnd-1) takes
+					// everything before it.
+					RoundNumber = Convert.ToInt32(Convert.ToDouble(Strings.Mid(RTB_Recover.Text, 1, lineEnd-1)));
 					Label_RoundNo.Text = "Round = " + RoundNumber.ToString();
 
 					// Get Latest Game Modes
-					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
-					GameMode = Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull);
+					lineStart = lineEnd + 1;
+					lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					GameMode = Strings.Mid(RTB_Recover.Text, lineStart, lineEnd - lineStart);
 
 					// Get Bingo Game Combo
-					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					lineStart = lineEnd + 1;
+					lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					// The saved game name is matched against the combo's current items. A name
 					// that is no longer listed leaves the selection unchanged and only shows a
 					// message.
-					purposenull2 = CB_BingoGame.Items.IndexOf(Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull));
-					if (purposenull2 > -1)
+					found = CB_BingoGame.Items.IndexOf(Strings.Mid(RTB_Recover.Text, lineStart, lineEnd - lineStart));
+					if (found > -1)
 					{
-						CB_BingoGame.SelectedIndex = purposenull2;
+						CB_BingoGame.SelectedIndex = found;
 					}
 					else
 					{
@@ -61,12 +61,12 @@ namespace BingoHost
 					}
 
 					// Get JP Game Combo
-					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
-					purposenull2 = CB_JPGame.Items.IndexOf(Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull));
-					if (purposenull2 > -1)
+					lineStart = lineEnd + 1;
+					lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					found = CB_JPGame.Items.IndexOf(Strings.Mid(RTB_Recover.Text, lineStart, lineEnd - lineStart));
+					if (found > -1)
 					{
-						CB_JPGame.SelectedIndex = purposenull2;
+						CB_JPGame.SelectedIndex = found;
 					}
 					else
 					{
@@ -74,128 +74,128 @@ namespace BingoHost
 					}
 
 					// Give Jackpot groups
-					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
-					JackPotGame = Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull);
+					lineStart = lineEnd + 1;
+					lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					JackPotGame = Strings.Mid(RTB_Recover.Text, lineStart, lineEnd - lineStart);
 
 					// Get Set/Options
-					for (pl1 = 1; pl1 <= 8; pl1++)
+					for (index = 1; index <= 8; index++)
 					{
-						purposenull = a + 1;
-						a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
+						lineStart = lineEnd + 1;
+						lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
 						// Each of the eight prize lines starts with a one-character flag: "1"
 						// means enabled, anything else means disabled. The prize text starts after
 						// that flag.
-						if (Strings.StrComp(Strings.Mid(RTB_Recover.Text, purposenull, 1), "1", CompareMethod.Binary) == 0)
+						if (Strings.StrComp(Strings.Mid(RTB_Recover.Text, lineStart, 1), "1", CompareMethod.Binary) == 0)
 						{
-							Prizearray[pl1].Enabled = true;
+							Prizearray[index].Enabled = true;
 						}
 						else
 						{
-							Prizearray[pl1].Enabled = false;
+							Prizearray[index].Enabled = false;
 						}
 						// Skip the flag character so the prize text starts at the second character
 						// of the line.
-						purposenull = purposenull + 1;
-						Prizearray[pl1].Text = Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull);
+						lineStart = lineStart + 1;
+						Prizearray[index].Text = Strings.Mid(RTB_Recover.Text, lineStart, lineEnd - lineStart);
 					}
 
 					// Get Jackpot Amt
-					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
-					Label_JPAmount.Text = Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull);
+					lineStart = lineEnd + 1;
+					lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					Label_JPAmount.Text = Strings.Mid(RTB_Recover.Text, lineStart, lineEnd - lineStart);
 
 					// Get Pot
-					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
-					Label_Pot.Text = Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull);
+					lineStart = lineEnd + 1;
+					lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					Label_Pot.Text = Strings.Mid(RTB_Recover.Text, lineStart, lineEnd - lineStart);
 
 					// Get Cut
-					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
-					Label_HostCut.Text = Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull);
+					lineStart = lineEnd + 1;
+					lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					Label_HostCut.Text = Strings.Mid(RTB_Recover.Text, lineStart, lineEnd - lineStart);
 
 					// Get Money Taken In
-					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
-					Label_TakenIn.Text = Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull);
+					lineStart = lineEnd + 1;
+					lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					Label_TakenIn.Text = Strings.Mid(RTB_Recover.Text, lineStart, lineEnd - lineStart);
 
 					// Get Money Given Out
-					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
-					Label_GivenOut.Text = Strings.Mid(RTB_Recover.Text, purposenull, a - purposenull);
+					lineStart = lineEnd + 1;
+					lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					Label_GivenOut.Text = Strings.Mid(RTB_Recover.Text, lineStart, lineEnd - lineStart);
 
 					// Get Locations of array markers
-					int arrayone = Strings.InStr(a, RTB_Recover.Text, "*** ARRAY ONE ***\n", CompareMethod.Binary);
+					int arrayone = Strings.InStr(lineEnd, RTB_Recover.Text, "*** ARRAY ONE ***\n", CompareMethod.Binary);
 					int arraytwo = Strings.InStr(arrayone, RTB_Recover.Text, "*** ARRAY TWO ***\n", CompareMethod.Binary);
-					int purposenull3 = Strings.InStr(arraytwo, RTB_Recover.Text, "*** ARRAY THREE ***\n", CompareMethod.Binary);
-					int purposenull4 = Strings.InStr(purposenull3, RTB_Recover.Text, "*** ARRAY FOUR ***\n", CompareMethod.Binary);
-					int purposenull5 = Strings.InStr(purposenull4, RTB_Recover.Text, "*** END OF ARRAY ***\n", CompareMethod.Binary);
+					int arraythree = Strings.InStr(arraytwo, RTB_Recover.Text, "*** ARRAY THREE ***\n", CompareMethod.Binary);
+					int arrayfour = Strings.InStr(arraythree, RTB_Recover.Text, "*** ARRAY FOUR ***\n", CompareMethod.Binary);
+					int endofarray = Strings.InStr(arrayfour, RTB_Recover.Text, "*** END OF ARRAY ***\n", CompareMethod.Binary);
 
 					// Get Players and Cards
-					a = Strings.InStr(arrayone, RTB_Recover.Text, "\n", CompareMethod.Binary);
-					purposenull = a + 1;
-					purposenull2 = Strings.InStr(purposenull, RTB_Recover.Text, " - ", CompareMethod.Binary);
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					lineEnd = Strings.InStr(arrayone, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					lineStart = lineEnd + 1;
+					found = Strings.InStr(lineStart, RTB_Recover.Text, " - ", CompareMethod.Binary);
+					lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					// Entries are read as "card - name" lines. Reading stops when the next newline
 					// or separator lies past the ARRAY TWO marker, or when none is found.
-					while ((a <= arraytwo) & (a > 0) & (purposenull2 <= arraytwo) & (purposenull2 > 0))
+					while ((lineEnd <= arraytwo) & (lineEnd > 0) & (found <= arraytwo) & (found > 0))
 					{
 						// Each recovered player goes into the first null slot of PlayerName, and
 						// the same index is used for PlayerCards, so both arrays stay aligned.
-						pl1 = System.Array.IndexOf(PlayerName, null);
-						PlayerCards.SetValue(MakeNumber(Strings.Mid(RTB_Recover.Text, purposenull, (purposenull2 - purposenull))), pl1);
+						index = System.Array.IndexOf(PlayerName, null);
+						PlayerCards.SetValue(MakeNumber(Strings.Mid(RTB_Recover.Text, lineStart, (found - lineStart))), index);
 						// The name starts 3 characters after the separator, which is the width of
 						// " - ".
-						PlayerName.SetValue((Strings.Mid(RTB_Recover.Text, purposenull2 + 3, a - purposenull2 - 3)), pl1);
-						purposenull = a + 1;
-						purposenull2 = Strings.InStr(purposenull, RTB_Recover.Text, " - ", CompareMethod.Binary);
-						a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
+						PlayerName.SetValue((Strings.Mid(RTB_Recover.Text, found + 3, lineEnd - found - 3)), index);
+						lineStart = lineEnd + 1;
+						found = Strings.InStr(lineStart, RTB_Recover.Text, " - ", CompareMethod.Binary);
+						lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					}
 
 					// Get Bet Types
-					a = Strings.InStr(arraytwo, RTB_Recover.Text, "\n", CompareMethod.Binary);
-					purposenull = a + 1;
-					purposenull2 = Strings.InStr(purposenull, RTB_Recover.Text, " | ", CompareMethod.Binary);
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					lineEnd = Strings.InStr(arraytwo, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					lineStart = lineEnd + 1;
+					found = Strings.InStr(lineStart, RTB_Recover.Text, " | ", CompareMethod.Binary);
+					lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					// Bet lines use " | " as the separator and end at the ARRAY THREE marker. They
 					// fill the first null slot of BetName the same way players do.
-					while ((a <= purposenull3) & (a > 0) & (purposenull2 <= purposenull3) & (purposenull2 > 0))
+					while ((lineEnd <= arraythree) & (lineEnd > 0) & (found <= arraythree) & (found > 0))
 					{
-						pl1 = System.Array.IndexOf(BetName, null);
-						BetType.SetValue((Strings.Mid(RTB_Recover.Text, purposenull, (purposenull2 - purposenull))), pl1);
-						BetName.SetValue((Strings.Mid(RTB_Recover.Text, purposenull2 + 3, a - purposenull2 - 3)), pl1);
-						purposenull = a + 1;
-						purposenull2 = Strings.InStr(purposenull, RTB_Recover.Text, " | ", CompareMethod.Binary);
-						a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
+						index = System.Array.IndexOf(BetName, null);
+						BetType.SetValue((Strings.Mid(RTB_Recover.Text, lineStart, (found - lineStart))), index);
+						BetName.SetValue((Strings.Mid(RTB_Recover.Text, found + 3, lineEnd - found - 3)), index);
+						lineStart = lineEnd + 1;
+						found = Strings.InStr(lineStart, RTB_Recover.Text, " | ", CompareMethod.Binary);
+						lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					}
 
 					// Get Called Numbers
-					a = Strings.InStr(purposenull3, RTB_Recover.Text, "\n", CompareMethod.Binary);
-					purposenull = a + 1;
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
-					while ((a <= purposenull4) & (a > 0))
+					lineEnd = Strings.InStr(arraythree, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					lineStart = lineEnd + 1;
+					lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					while ((lineEnd <= arrayfour) & (lineEnd > 0))
 					{
 						// The called number doubles as the index into LabelArray, so each
 						// recovered call marks its own board label red.
-						purposenull2 = Convert.ToInt32(MakeNumber(Strings.Mid(RTB_Recover.Text, purposenull, (a - purposenull))));
-						LB_CalledNumbers.Items.Add(purposenull2);
-						LabelArray[purposenull2].BackColor = Color.Red;
-						purposenull = a + 1;
-						a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
+						found = Convert.ToInt32(MakeNumber(Strings.Mid(RTB_Recover.Text, lineStart, (lineEnd - lineStart))));
+						LB_CalledNumbers.Items.Add(found);
+						LabelArray[found].BackColor = Color.Red;
+						lineStart = lineEnd + 1;
+						lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					}
 					// Move past the ARRAY FOUR marker line before reading the winners.
-					a = Strings.InStr(purposenull4, RTB_Recover.Text, "\n", CompareMethod.Binary);
-					purposenull = a + 1;
+					lineEnd = Strings.InStr(arrayfour, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					lineStart = lineEnd + 1;
 
 					// Get Bingo Winners
-					a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
+					lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					// Winner lines are copied as they are, up to the END OF ARRAY marker.
-					while ((a <= purposenull5) & (a > 0))
+					while ((lineEnd <= endofarray) & (lineEnd > 0))
 					{
-						LB_BingoWinners.Items.Add(Strings.Mid(RTB_Recover.Text, purposenull, (a - purposenull)));
-						purposenull = a + 1;
-						a = Strings.InStr(purposenull, RTB_Recover.Text, "\n", CompareMethod.Binary);
+						LB_BingoWinners.Items.Add(Strings.Mid(RTB_Recover.Text, lineStart, (lineEnd - lineStart)));
+						lineStart = lineEnd + 1;
+						lineEnd = Strings.InStr(lineStart, RTB_Recover.Text, "\n", CompareMethod.Binary);
 					}
 
 					// Display Competition
@@ -299,14 +299,14 @@ namespace BingoHost
 						MI_ManualBingoCall.Visible = true;
 						MI_ManualJPCall.Visible = true;
 
-						for (pl1 = 1; pl1 <= 8; pl1++)
+						for (index = 1; index <= 8; index++)
 						{
-							// Setting pl1 to 8 ends the loop after this pass, so
+							// Setting index to 8 ends the loop after this pass, so
 							// Button_NumbersLeft is clicked at most once, for the first enabled
 							// prize.
-							if (Prizearray[pl1].Enabled)
+							if (Prizearray[index].Enabled)
 							{
-								pl1 = 8;
+								index = 8;
 								Button_NumbersLeft.PerformClick();
 							}
 							else
@@ -314,7 +314,7 @@ namespace BingoHost
 								// The game setup controls are unlocked when no prize up to slot 8
 								// is enabled, or when a disabled prize is followed by a blank
 								// slot.
-								if (pl1 == 8)
+								if (index == 8)
 								{
 									Button_StartFree.Enabled = true;
 									Button_PotGame.Enabled = true;
@@ -326,7 +326,7 @@ namespace BingoHost
 								}
 								else
 								{
-									if (String.Compare(Prizearray[pl1 + 1].Text, "", false) == 0)
+									if (String.Compare(Prizearray[index + 1].Text, "", false) == 0)
 									{
 										Button_StartFree.Enabled = true;
 										Button_PotGame.Enabled = true;
@@ -378,7 +378,7 @@ namespace BingoHost
 		void MI_RemoveSet_Click(object sender, System.EventArgs e)
 		{
 			int location;
-			int purposenull;
+			int offset;
 			if (LB_PrizeSets.SelectedIndex > -1)
 			{
 				if (Interaction.MsgBox("Are you sure you want to remove '" + LB_PrizeSets.SelectedItem.ToString() + "'", MsgBoxStyle.YesNo ,null) == MsgBoxResult.Yes)
@@ -386,8 +386,8 @@ namespace BingoHost
 					location = LB_PrizeSets.SelectedIndex;
 					// List index 0 maps to the array slot just after the last null. Example: if
 					// the last null is at index 3, list item 2 is slot 6.
-					purposenull = System.Array.LastIndexOf(PrizeSetsArray, null) + 1;
-					PrizeSetsArray.SetValue(null,location + purposenull);
+					offset = System.Array.LastIndexOf(PrizeSetsArray, null) + 1;
+					PrizeSetsArray.SetValue(null,location + offset);
 					PrizeSetConfig();
 				}
 		}
@@ -521,66 +521,66 @@ namespace BingoHost
 		// Check For The Watch Players to go ESP
 		private object Checkwatchlist()
 		{
-			int rpl1 = 0;
-			string tempbarcode;
+			int first = 0;
+			string marked;
 			TimeSpan TSinterval;
 			DateTime starttime;
 			DateTime nowtime;
 			String tempname;
-			int rpl2;
-			int rpl3;
-			int rpl4;
-			int rpl5;
-			String JPcheck;
+			int watched;
+			int slot;
+			int square;
+			int number;
+			String won;
 			string speakthis;
 
-			for (rpl2 = rpl1; rpl2 <= LB_WatchPlayers.Items.Count - 1; rpl2++)
+			for (watched = first; watched <= LB_WatchPlayers.Items.Count - 1; watched++)
 			{
-				tempname = Convert.ToString(LB_WatchPlayers.Items[rpl2]);
+				tempname = Convert.ToString(LB_WatchPlayers.Items[watched]);
 
 				if (String.Compare(CB_JPGame.Text, "<NONE>", false) != 0)
 				{
-					JPcheck = Convert.ToString(false);
-					rpl3 = 0;
+					won = Convert.ToString(false);
+					slot = 0;
 					// The scan stops at the first card that validates, so at most one jackpot
 					// message is sent per player on each pass.
-					while ((rpl3 < PlayerName.Length) & (!Convert.ToBoolean(JPcheck)))
+					while ((slot < PlayerName.Length) & (!Convert.ToBoolean(won)))
 					{
-						tempbarcode = "";
-						if (Convert.ToString(PlayerName.GetValue(rpl3)) == tempname)
+						marked = "";
+						if (Convert.ToString(PlayerName.GetValue(slot)) == tempname)
 						{
 							// The key is name + card + kind. It stops the same card from being
 							// announced again for the same prize, while another card or the other
 							// prize can still be announced.
-							if (LB_WatchedESPed.Items.IndexOf(tempname + PlayerCards.GetValue(rpl3) + "JackPot") == -1)
+							if (LB_WatchedESPed.Items.IndexOf(tempname + PlayerCards.GetValue(slot) + "JackPot") == -1)
 							{
-								for (rpl4 = 0; rpl4 <= 24; rpl4++)
+								for (square = 0; square <= 24; square++)
 								{
 									// A card is 25 two-digit numbers packed into 50 characters.
 									// Number k starts at character 1 + 2k.
-									rpl5 = Convert.ToInt32(Strings.Mid(Convert.ToString(PlayerCards.GetValue(rpl3)), 1 + (rpl4 * 2), 2));
+									number = Convert.ToInt32(Strings.Mid(Convert.ToString(PlayerCards.GetValue(slot)), 1 + (square * 2), 2));
 									// 99 counts as marked whether or not it was called. The result
 									// is a 25-character string of 1s and 0s, one per square, in
 									// card order.
-									if ((LB_CalledNumbers.Items.IndexOf(rpl5) > -1) | (rpl5 == 99))
+									if ((LB_CalledNumbers.Items.IndexOf(number) > -1) | (number == 99))
 									{
-										tempbarcode = tempbarcode + "1";
+										marked = marked + "1";
 									}
 									else
 									{
-										tempbarcode = tempbarcode + "0";
+										marked = marked + "0";
 									}
 								}
-								JPcheck = Convert.ToString(ValidCall(tempbarcode, "Jackpot"));
+								won = Convert.ToString(ValidCall(marked, "Jackpot"));
 							}
 						}
-						rpl3 = rpl3 + 1;
+						slot = slot + 1;
 					}
-					if (Convert.ToBoolean(JPcheck))
+					if (Convert.ToBoolean(won))
 					{
-						// rpl3 was incremented after the matching card, so rpl3 - 1 is that card's
+						// slot was incremented after the matching card, so slot - 1 is that card's
 						// index.
-						LB_WatchedESPed.Items.Add(tempname + PlayerCards.GetValue(rpl3 - 1) + "JackPot");
+						LB_WatchedESPed.Items.Add(tempname + PlayerCards.GetValue(slot - 1) + "JackPot");
 						starttime = DateTime.Now;
 						speakthis = "You've Got JackPot!!";
 						DapiESP(ref tempname, ref speakthis, 5000);
@@ -598,37 +598,37 @@ namespace BingoHost
 				}
 
 				// The bingo check always runs, even when no jackpot game is set.
-				JPcheck = Convert.ToString(false);
-				rpl3 = 0;
-				while ((rpl3 < PlayerName.Length) & (!Convert.ToBoolean(JPcheck)))
+				won = Convert.ToString(false);
+				slot = 0;
+				while ((slot < PlayerName.Length) & (!Convert.ToBoolean(won)))
 				{
-					tempbarcode = "";
-					if (Convert.ToString(PlayerName.GetValue(rpl3)) == tempname)
+					marked = "";
+					if (Convert.ToString(PlayerName.GetValue(slot)) == tempname)
 					{
-						if (LB_WatchedESPed.Items.IndexOf(tempname + PlayerCards.GetValue(rpl3) + "Bingo") == -1)
+						if (LB_WatchedESPed.Items.IndexOf(tempname + PlayerCards.GetValue(slot) + "Bingo") == -1)
 						{
 
-							for (rpl4 = 0; rpl4 <= 24; rpl4++)
+							for (square = 0; square <= 24; square++)
 							{
-								rpl5 = Convert.ToInt32(Strings.Mid(Convert.ToString(PlayerCards.GetValue(rpl3)), 1 + (rpl4 * 2), 2));
-								if ((LB_CalledNumbers.Items.IndexOf(rpl5) > -1) | (rpl5 == 99))
+								number = Convert.ToInt32(Strings.Mid(Convert.ToString(PlayerCards.GetValue(slot)), 1 + (square * 2), 2));
+								if ((LB_CalledNumbers.Items.IndexOf(number) > -1) | (number == 99))
 								{
-									tempbarcode = tempbarcode + "1";
+									marked = marked + "1";
 								}
 								else
 								{
-									tempbarcode = tempbarcode + "0";
+									marked = marked + "0";
 								}
 							}
 
-							JPcheck = Convert.ToString(ValidCall(tempbarcode, "Bingo"));
+							won = Convert.ToString(ValidCall(marked, "Bingo"));
 						}
 					}
-					rpl3 = rpl3 + 1;
+					slot = slot + 1;
 				}
-				if (Convert.ToBoolean(JPcheck))
+				if (Convert.ToBoolean(won))
 				{
-					LB_WatchedESPed.Items.Add(tempname + PlayerCards.GetValue(rpl3 - 1) + "Bingo");
+					LB_WatchedESPed.Items.Add(tempname + PlayerCards.GetValue(slot - 1) + "Bingo");
 					starttime = DateTime.Now;
 					speakthis = "You've Got Bingo!!";
 					DapiESP(ref tempname, ref speakthis, 5000);
