@@ -154,7 +154,7 @@ namespace BingoHost
         /// </summary>
         private object ValidBingoCard(string Card)
         {
-            object objectValue;
+            object result;
             if (Card.Length == 50)
             {
                 int index = 0;
@@ -176,12 +176,12 @@ namespace BingoHost
                 while (index <= 24);
                 for (index = 0; index <= 4; index++)
                 {
-                    for (int num3 = 1; num3 <= 5; num3++)
+                    for (int cell = 1; cell <= 5; cell++)
                     {
                         // Each run of five consecutive numbers must fall in its own band of 15.
                         // Group 0 takes 1-15, group 2 takes 31-45, group 4 takes 61-75. Example:
-                        // for index 2, num3 3, position is 13.
-                        int position = num3 + (index * 5);
+                        // for index 2, cell 3, position is 13.
+                        int position = cell + (index * 5);
                         int value = numArray[position];
                         // Position 13 is the centre square and is exempt from its band, so it can
                         // hold the free-spot value.
@@ -191,13 +191,13 @@ namespace BingoHost
                         }
                     }
                 }
-                objectValue = Card;
+                result = Card;
             }
             else
             {
-                objectValue = 0;
+                result = 0;
             }
-            return objectValue;
+            return result;
         }
 
         private void Button_GetRegs_Click(object eventSender, EventArgs eventArgs)
@@ -238,78 +238,78 @@ namespace BingoHost
                 if (!this.RTB_Temp.Text.EndsWith("\n")) this.RTB_Temp.AppendText("\n");
                 // Finds the last occurrence of the host marker so that only registrations sent
                 // after it are read. When there is none, scanning starts at the first character.
-                int num2 = Strings.InStr(1, this.RTB_Temp.Text, this.HostName + ": " + this.HosterName, CompareMethod.Binary);
-                if (num2 > 0)
+                int scan = Strings.InStr(1, this.RTB_Temp.Text, this.HostName + ": " + this.HosterName, CompareMethod.Binary);
+                if (scan > 0)
                 {
-                    int num3 = 1;
-                    while (num3 > 0)
+                    int next = 1;
+                    while (next > 0)
                     {
-                        num3 = Strings.InStr(num2 + 1, this.RTB_Temp.Text, this.HostName + ": " + this.HosterName, CompareMethod.Binary);
-                        if (num3 > 0)
+                        next = Strings.InStr(scan + 1, this.RTB_Temp.Text, this.HostName + ": " + this.HosterName, CompareMethod.Binary);
+                        if (next > 0)
                         {
-                            num2 = num3;
+                            scan = next;
                         }
                     }
                 }
                 else
                 {
-                    num2 = 1;
+                    scan = 1;
                 }
                 // "99" is used as the hint that a line holds a card, because the free spot is sent
                 // as 99. Each hit is traced back to the start of its line.
-                int num4 = Strings.InStr(num2, this.RTB_Temp.Text, "99", CompareMethod.Binary);
-                while (num4 > 0)
+                int hit = Strings.InStr(scan, this.RTB_Temp.Text, "99", CompareMethod.Binary);
+                while (hit > 0)
                 {
                     // Walks newline positions forward until passing the hit. startIndex ends on
                     // the newline that begins the hit's line.
-                    while ((num2 > 0) & (num2 < num4))
+                    while ((scan > 0) & (scan < hit))
                     {
-                        startIndex = num2;
-                        num2 = Strings.InStr(num2 + 1, this.RTB_Temp.Text, "\n", CompareMethod.Binary);
+                        startIndex = scan;
+                        scan = Strings.InStr(scan + 1, this.RTB_Temp.Text, "\n", CompareMethod.Binary);
                     }
-                    num4 = Strings.InStr(startIndex, this.RTB_Temp.Text, ": ", CompareMethod.Binary);
+                    hit = Strings.InStr(startIndex, this.RTB_Temp.Text, ": ", CompareMethod.Binary);
                     // The sender part runs from the line start up to the first ": ". Its first
                     // character is the line break, which is why the prefix check starts at
                     // character 2.
-                    string text1 = Strings.Mid(this.RTB_Temp.Text, startIndex, num4 - startIndex);
-                    if (text1.Length > 9)
+                    string name = Strings.Mid(this.RTB_Temp.Text, startIndex, hit - startIndex);
+                    if (name.Length > 9)
                     {
-                        if (Operators.CompareString(Strings.Mid(text1, 2, 9), "ESP from ", false) == 0)
+                        if (Operators.CompareString(Strings.Mid(name, 2, 9), "ESP from ", false) == 0)
                         {
-                            text1 = Strings.Mid(text1, 11);
+                            name = Strings.Mid(name, 11);
                             // A player who was told their cards were deleted after this line is
                             // skipped, so that a stale registration is not re-added.
-                            if (Strings.InStr(startIndex, this.RTB_Temp.Text, text1 + " Your cards have been deleted, Please Rereg", CompareMethod.Binary) == 0)
+                            if (Strings.InStr(startIndex, this.RTB_Temp.Text, name + " Your cards have been deleted, Please Rereg", CompareMethod.Binary) == 0)
                             {
                                 startIndex = Strings.InStr(startIndex + 1, this.RTB_Temp.Text, "\n", CompareMethod.Binary);
                                 // Non-digits are stripped before validation, so separators typed
                                 // between numbers do not matter.
-                                string str = Conversions.ToString(this.ValidBingoCard(Conversions.ToString(this.MakeNumber(Strings.Mid(this.RTB_Temp.Text, num4, startIndex - num4)))));
-                                if (str.Length == 50)
+                                string card = Conversions.ToString(this.ValidBingoCard(Conversions.ToString(this.MakeNumber(Strings.Mid(this.RTB_Temp.Text, hit, startIndex - hit)))));
+                                if (card.Length == 50)
                                 {
-                                    num4 = Array.IndexOf(this.PlayerName, text1);
-                                    if (num4 > -1)
+                                    hit = Array.IndexOf(this.PlayerName, name);
+                                    if (hit > -1)
                                     {
                                         startIndex = 0;
                                         // Searches every entry for this player and stops at the
                                         // first one holding the same card. This way a re-sent card
                                         // is not registered twice, while a different card from the
                                         // same player is added.
-                                        while ((num4 > -1) & (startIndex == 0))
+                                        while ((hit > -1) & (startIndex == 0))
                                         {
-                                            if (ObjectType.ObjTst(this.PlayerCards.GetValue(num4), str, false) == 0)
+                                            if (ObjectType.ObjTst(this.PlayerCards.GetValue(hit), card, false) == 0)
                                             {
                                                 startIndex = 1;
                                             }
                                             // Stops at the last array slot, since IndexOf cannot
                                             // take a start index past the end.
-                                            if (num4 != (this.PlayerName.Length - 1))
+                                            if (hit != (this.PlayerName.Length - 1))
                                             {
-                                                num4 = Array.IndexOf(this.PlayerName, text1, num4 + 1);
+                                                hit = Array.IndexOf(this.PlayerName, name, hit + 1);
                                             }
                                             else
                                             {
-                                                num4 = -1;
+                                                hit = -1;
                                             }
                                         }
                                         if (startIndex != 1)
@@ -317,8 +317,8 @@ namespace BingoHost
                                             if (this.MI_RegConfirm.Checked)
                                             {
                                                 this._startTime = DateAndTime.Now;
-                                                string text2 = "Your registration has been received";
-                                                DapiESP(ref text1, ref text2, 5000);
+                                                string message = "Your registration has been received";
+                                                DapiESP(ref name, ref message, 5000);
                                                 do
                                                 {
                                                     this._now = DateAndTime.Now;
@@ -328,9 +328,9 @@ namespace BingoHost
                                             }
                                             // New cards take the first empty slot in PlayerName,
                                             // so the name and card arrays must stay index-aligned.
-                                            num4 = Array.IndexOf(this.PlayerName, null);
-                                            this.PlayerName.SetValue(text1, num4);
-                                            this.PlayerCards.SetValue(str, num4);
+                                            hit = Array.IndexOf(this.PlayerName, null);
+                                            this.PlayerName.SetValue(name, hit);
+                                            this.PlayerCards.SetValue(card, hit);
                                             // Any new registration disables starting the numbers
                                             // until the host acts again.
                                             this.Button_StartNumbers.Enabled = false;
@@ -341,8 +341,8 @@ namespace BingoHost
                                         if (this.MI_RegConfirm.Checked)
                                         {
                                             this._startTime = DateAndTime.Now;
-                                            string text3 = "Your registration has been received";
-                                            DapiESP(ref text1, ref text3, 5000);
+                                            string message = "Your registration has been received";
+                                            DapiESP(ref name, ref message, 5000);
                                             do
                                             {
                                                 this._now = DateAndTime.Now;
@@ -350,16 +350,16 @@ namespace BingoHost
                                             }
                                             while (!(span.TotalMilliseconds >= this.interval));
                                         }
-                                        num4 = Array.IndexOf(this.PlayerName, null);
-                                        this.PlayerName.SetValue(text1, num4);
-                                        this.PlayerCards.SetValue(str, num4);
+                                        hit = Array.IndexOf(this.PlayerName, null);
+                                        this.PlayerName.SetValue(name, hit);
+                                        this.PlayerCards.SetValue(card, hit);
                                         this.Button_StartNumbers.Enabled = false;
                                     }
                                 }
                             }
                         }
                     }
-                    num4 = Strings.InStr(num2, this.RTB_Temp.Text, "99", CompareMethod.Binary);
+                    hit = Strings.InStr(scan, this.RTB_Temp.Text, "99", CompareMethod.Binary);
                 }
             }
             this.RefreshPlayers();
@@ -372,21 +372,21 @@ namespace BingoHost
         /// </summary>
         private object MakeNumber(string code)
         {
-            int num;
-            string text = null;
-            for (num = 1; num < (code.Length + 1); num++)
+            int position;
+            string digits = null;
+            for (position = 1; position < (code.Length + 1); position++)
             {
-                int num2 = Strings.Asc(Strings.Mid(code, num, 1));
-                if ((47 < num2) && (num2 < 58))
+                int charCode = Strings.Asc(Strings.Mid(code, position, 1));
+                if ((47 < charCode) && (charCode < 58))
                 {
-                    text = text + Strings.Mid(code, num, 1);
+                    digits = digits + Strings.Mid(code, position, 1);
                 }
             }
-            if (Operators.CompareString(text, "", false) == 0)
+            if (Operators.CompareString(digits, "", false) == 0)
             {
                 return 0;
             }
-            return text;
+            return digits;
         }
 
         private void LB_Players_SelectedIndexChanged(object eventSender, EventArgs eventArgs)
@@ -527,11 +527,11 @@ namespace BingoHost
         /// </summary>
         private object SayMacro(int MacroNo)
         {
-            string str;
+            string macro;
             TimeSpan span;
             if (ObjectType.ObjTst(this.MacroArray.GetValue(MacroNo), null, false) != 0)
             {
-                str = Conversions.ToString(this.MacroArray.GetValue(MacroNo));
+                macro = Conversions.ToString(this.MacroArray.GetValue(MacroNo));
                 if (!DapiIsVZThere())
                 {
                     Interaction.MsgBox("VZones is not running", MsgBoxStyle.OkOnly, null);
@@ -540,21 +540,21 @@ namespace BingoHost
                 {
                     int index = 1;
                     // Seeded above zero so that the loop runs at least once.
-                    int num3 = 2;
-                    while ((index < (str.Length + 1)) & (num3 > 0))
+                    int lineEnd = 2;
+                    while ((index < (macro.Length + 1)) & (lineEnd > 0))
                     {
-                        num3 = Strings.InStr(index, str, "\n", CompareMethod.Binary);
+                        lineEnd = Strings.InStr(index, macro, "\n", CompareMethod.Binary);
                         // When a macro starts with a quote, its first line is not spoken. That
                         // line only serves as its label, as in ToolTipText.
-                        if ((index != 1) | (Operators.CompareString(Strings.Mid(str, 1, 1), "\"", false) != 0))
+                        if ((index != 1) | (Operators.CompareString(Strings.Mid(macro, 1, 1), "\"", false) != 0))
                         {
-                            if (num3 > 0)
+                            if (lineEnd > 0)
                             {
-                                if ((num3 - index) > 0)
+                                if ((lineEnd - index) > 0)
                                 {
                                     this._macroStartTime = DateAndTime.Now;
-                                    string text1 = Strings.Mid(str, index, num3 - index);
-                                    DapiSpeak(ref text1, 30000);
+                                    string line = Strings.Mid(macro, index, lineEnd - index);
+                                    DapiSpeak(ref line, 30000);
                                     do
                                     {
                                         this._macroNow = DateAndTime.Now;
@@ -563,11 +563,11 @@ namespace BingoHost
                                     while (!(span.TotalMilliseconds >= this.interval));
                                 }
                             }
-                            else if (Operators.CompareString(Strings.Mid(str, index, 1), "\n", false) != 0)
+                            else if (Operators.CompareString(Strings.Mid(macro, index, 1), "\n", false) != 0)
                             {
                                 this._macroStartTime = DateAndTime.Now;
-                                string text2 = Strings.Mid(str, index);
-                                DapiSpeak(ref text2, 30000);
+                                string line = Strings.Mid(macro, index);
+                                DapiSpeak(ref line, 30000);
                                 do
                                 {
                                     this._macroNow = DateAndTime.Now;
@@ -576,9 +576,9 @@ namespace BingoHost
                                 while (!(span.TotalMilliseconds >= this.interval));
                             }
                         }
-                        // When no newline remains, num3 is 0, which resets index to 1. The loop
-                        // then ends because num3 is 0.
-                        index = num3 + 1;
+                        // When no newline remains, lineEnd is 0, which resets index to 1. The
+                        // loop then ends because lineEnd is 0.
+                        index = lineEnd + 1;
                     }
                 }
             }
@@ -591,28 +591,28 @@ namespace BingoHost
 
         private object SaveMacrostofile(string filename)
         {
-            int num = 0;
-            string str = "0";
-            string str2 = null;
-            while (num < this.MacroArray.Length)
+            int index = 0;
+            string number = "0";
+            string contents = null;
+            while (index < this.MacroArray.Length)
             {
-                str2 = str2 + "@~@" + str + "@~@";
-                if (ObjectType.ObjTst(this.MacroArray.GetValue(num), null, false) != 0)
+                contents = contents + "@~@" + number + "@~@";
+                if (ObjectType.ObjTst(this.MacroArray.GetValue(index), null, false) != 0)
                 {
-                    str2 = Conversions.ToString(ObjectType.AddObj(str2, this.MacroArray.GetValue(num)));
+                    contents = Conversions.ToString(ObjectType.AddObj(contents, this.MacroArray.GetValue(index)));
                 }
                 else
                 {
-                    str2 = str2 + "Macro " + str;
+                    contents = contents + "Macro " + number;
                 }
-                num++;
-                str = Conversions.ToString(num);
+                index++;
+                number = Conversions.ToString(index);
             }
-            str = Conversions.ToString(num);
-            str2 = str2 + "@~@" + str + "@~@";
+            number = Conversions.ToString(index);
+            contents = contents + "@~@" + number + "@~@";
             FileStream stream = new FileStream(filename, FileMode.Create);
             StreamWriter writer = new StreamWriter(stream);
-            writer.WriteLine(str2);
+            writer.WriteLine(contents);
             writer.Close();
             stream.Close();
             return null;
@@ -625,30 +625,30 @@ namespace BingoHost
         private object LoadMacrosFromfile(string filename)
         {
             int index = 0;
-            string str = "1";
-            int num3 = 1;
+            string number = "1";
+            int markerStart = 1;
             FileStream stream = new FileStream(filename, FileMode.Open);
             StreamReader reader = new StreamReader(stream);
             string macrostring = reader.ReadToEnd();
             reader.Close();
             stream.Close();
-            string marker = "@~@" + str + "@~@";
-            int num4 = Strings.InStr(num3, macrostring, marker, CompareMethod.Binary);
+            string marker = "@~@" + number + "@~@";
+            int nextMarker = Strings.InStr(markerStart, macrostring, marker, CompareMethod.Binary);
             int length = marker.Length;
             while (index < this.MacroArray.Length)
             {
-                // Skips the marker that num3 points at, using its length. Example: at num3
-                // pointing to "@~@9@~@" (7 characters), the text starts 7 characters on, even
-                // though the next marker "@~@10@~@" has 8.
-                this.MacroArray.SetValue(Strings.Mid(macrostring, num3 + length, (num4 - num3) - length), index);
+                // Skips the marker that markerStart points at, using its length. Example: at
+                // markerStart pointing to "@~@9@~@" (7 characters), the text starts 7 characters
+                // on, even though the next marker "@~@10@~@" has 8.
+                this.MacroArray.SetValue(Strings.Mid(macrostring, markerStart + length, (nextMarker - markerStart) - length), index);
                 index++;
-                str = Conversions.ToString(index + 1);
+                number = Conversions.ToString(index + 1);
                 // The length is taken before the marker is replaced, so it always matches the
-                // marker now at num3.
+                // marker now at markerStart.
                 length = marker.Length;
-                marker = "@~@" + str + "@~@";
-                num3 = num4;
-                num4 = Strings.InStr(num3, macrostring, marker, CompareMethod.Binary);
+                marker = "@~@" + number + "@~@";
+                markerStart = nextMarker;
+                nextMarker = Strings.InStr(markerStart, macrostring, marker, CompareMethod.Binary);
             }
             this.NUD_Macro.Value = decimal.One;
             // The editor opens on slot 1, not slot 0.
@@ -665,17 +665,17 @@ namespace BingoHost
         /// </summary>
         private object ToolTipText(int MacroNo)
         {
-            string str2 = Conversions.ToString(this.MacroArray.GetValue(MacroNo));
-            if (Operators.CompareString(Strings.Mid(str2, 1, 1), "\"", false) == 0)
+            string text = Conversions.ToString(this.MacroArray.GetValue(MacroNo));
+            if (Operators.CompareString(Strings.Mid(text, 1, 1), "\"", false) == 0)
             {
-                str2 = Strings.Mid(str2, 2);
+                text = Strings.Mid(text, 2);
             }
-            int index = Strings.InStr(str2, "\n", CompareMethod.Binary);
+            int index = Strings.InStr(text, "\n", CompareMethod.Binary);
             // A first line longer than 29 characters is cut to 30 characters, just like a single
             // long line.
             if (index > 30)
             {
-                return Strings.Mid(str2, 1, 30);
+                return Strings.Mid(text, 1, 30);
             }
             if (index != 0)
             {
@@ -683,15 +683,15 @@ namespace BingoHost
                 {
                     return " ";
                 }
-                return Strings.Mid(str2, 1, index - 1);
+                return Strings.Mid(text, 1, index - 1);
             }
-            if (str2.Length > 30)
+            if (text.Length > 30)
             {
-                return Strings.Mid(str2, 1, 30);
+                return Strings.Mid(text, 1, 30);
             }
-            if (str2.Length > 0)
+            if (text.Length > 0)
             {
-                return str2;
+                return text;
             }
             return "MacroEmpty";
         }
