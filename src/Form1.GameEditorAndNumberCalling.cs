@@ -250,12 +250,12 @@ namespace BingoHost
 				{
 					checked
 					{
-						int GameText = CB_JPGame.Items.IndexOf(CB_GameNames.Text);
-						CB_JPGame.Items.RemoveAt(GameText);
-						GameText = CB_BingoGame.Items.IndexOf(CB_GameNames.Text);
-						CB_BingoGame.Items.RemoveAt(GameText);
-						GameText = CB_GameNames.Items.IndexOf(CB_GameNames.Text);
-						CB_GameNames.Items.RemoveAt(GameText);
+						int ItemIndex = CB_JPGame.Items.IndexOf(CB_GameNames.Text);
+						CB_JPGame.Items.RemoveAt(ItemIndex);
+						ItemIndex = CB_BingoGame.Items.IndexOf(CB_GameNames.Text);
+						CB_BingoGame.Items.RemoveAt(ItemIndex);
+						ItemIndex = CB_GameNames.Items.IndexOf(CB_GameNames.Text);
+						CB_GameNames.Items.RemoveAt(ItemIndex);
 						GameNames.SetValue(null, GameNumber);
 						GameCodes.SetValue(null, GameNumber);
 						SaveGames();
@@ -591,7 +591,7 @@ namespace BingoHost
 			// CallingNumber is 1 while a call is in progress. Timer2_Tick keeps waiting while it
 			// is 1, and the value goes back to 0 at the end of this method.
 			CallingNumber = 1;
-			bool mynotfound;
+			bool spoken;
 			int CurrentNumber = 0;
 			int noc;
 			checked
@@ -640,36 +640,36 @@ namespace BingoHost
 						if (CurrentNumber < 16)
 						{
 							TalkText = " B - " + CurrentNumber.ToString() + " ";
-							mynotfound = DapiSpeak(ref TalkText, 5000);
+							spoken = DapiSpeak(ref TalkText, 5000);
 						}
 						else if (CurrentNumber < 31)
 						{
 							TalkText = " I - " + CurrentNumber.ToString() + " ";
-							mynotfound = DapiSpeak(ref TalkText, 5000);
+							spoken = DapiSpeak(ref TalkText, 5000);
 						}
 						else if (CurrentNumber < 46)
 						{
 							TalkText = " N - " + CurrentNumber.ToString() + " ";
-							mynotfound = DapiSpeak(ref TalkText, 5000);
+							spoken = DapiSpeak(ref TalkText, 5000);
 						}
 						else if (CurrentNumber < 61)
 						{
 							TalkText = " G - " + CurrentNumber.ToString() + " ";
-							mynotfound = DapiSpeak(ref TalkText, 5000);
+							spoken = DapiSpeak(ref TalkText, 5000);
 						}
 						else
 						{
 							TalkText = " O - " + CurrentNumber.ToString() + " ";
-							mynotfound = DapiSpeak(ref TalkText, 5000);
+							spoken = DapiSpeak(ref TalkText, 5000);
 						}
-						if (mynotfound)
+						if (spoken)
 							noc = 6;
 						noc++;
 					}
 					while (noc <= 5);
 					// After five failed tries the number stays marked as called, so the host is
 					// warned to read it out by hand.
-					if (!mynotfound)
+					if (!spoken)
 						Interaction.MsgBox("Error, Possible Missed Number");
 				}
 				// This runs on both paths; when all 75 have been called, CurrentNumber is still 0,

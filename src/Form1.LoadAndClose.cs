@@ -40,9 +40,9 @@ namespace BingoHost
 
 			// The form opens at the size of GB_Size1.
 			ClientSize = GB_Size1.Size;
-			string m = "FenbedexsBingoHost";
+			string appName = "FenbedexsBingoHost";
 			//Setup API
-			DapiStart(ref m);
+			DapiStart(ref appName);
 
 
 			//set up game

@@ -29,10 +29,10 @@ namespace BingoHost
 
 		private void MI_MacroPaste_Click(object sender, EventArgs e)
 		{
-			IDataObject obj2 = Clipboard.GetDataObject();
-			if (obj2 != null && obj2.GetDataPresent(DataFormats.Text))
+			IDataObject data = Clipboard.GetDataObject();
+			if (data != null && data.GetDataPresent(DataFormats.Text))
 			{
-				this.RTB_Macro.SelectedText = Conversions.ToString(obj2.GetData(DataFormats.Text));
+				this.RTB_Macro.SelectedText = Conversions.ToString(data.GetData(DataFormats.Text));
 			}
 			else
 			{

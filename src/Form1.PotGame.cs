@@ -15,8 +15,8 @@ public partial class Form1 : System.Windows.Forms.Form {
         if (DapiIsVZThere() == false)
             Interaction.MsgBox("VZones is not running", MsgBoxStyle.OkOnly, null);
         else {
-            string lol = new string(Convert.ToChar(0), 32678);
-            RTB_Temp.Text = DapiGetText(ref lol, lol.Length, 5000);
+            string buffer = new string('\0', 32678);
+            RTB_Temp.Text = DapiGetText(ref buffer, buffer.Length, 5000);
             // The client's last line may have no line break after it, which the parsing below looks for
             if (!RTB_Temp.Text.EndsWith("\n")) RTB_Temp.AppendText("\n");
             // Text positions here are 1-based (Strings.InStr); cut starts at 0 so the first search
@@ -174,12 +174,12 @@ public partial class Form1 : System.Windows.Forms.Form {
             cut = Convert.ToInt32(NUD_PotTokenAmount.Value);
             int cut2 = Convert.ToInt32(NUD_AddBetPotCards.Value * NUD_PotJPpercard.Value + NUD_AddBetPotCards.Value * NUD_PotBetAmount.Value);
             if (NUD_AddBetPotCards.Value == 1) {
-                String cutt;
-                cutt = TB_AviePotBet.Text + " pays " + cut2 + "t for 1 Half card";
-                DapiSpeak(ref cutt, 5000);
+                String message;
+                message = TB_AviePotBet.Text + " pays " + cut2 + "t for 1 Half card";
+                DapiSpeak(ref message, 5000);
             } else {
-                String cutt = TB_AviePotBet.Text + " pays " + cut2 + "t for " + NUD_AddBetPotCards.Value + " Half cards";
-                DapiSpeak(ref cutt, 5000);
+                String message = TB_AviePotBet.Text + " pays " + cut2 + "t for " + NUD_AddBetPotCards.Value + " Half cards";
+                DapiSpeak(ref message, 5000);
             }
             // Any tokens above the cost stay against the same avatar for a further bet or a
             // donation. An exact payment clears the entry.
@@ -219,12 +219,12 @@ public partial class Form1 : System.Windows.Forms.Form {
             cut = Convert.ToInt32(NUD_PotTokenAmount.Value);
             int cut2 = Convert.ToInt32(NUD_AddBetPotCards.Value * NUD_PotJPpercard.Value + NUD_AddBetPotCards.Value * NUD_PotBetAmount.Value * 2);
             if (NUD_AddBetPotCards.Value == 1) {
-                String cutt;
-                cutt =TB_AviePotBet.Text + " pays " + cut2 +"t for 1 Full card";
-                DapiSpeak(ref cutt, 5000);
+                String message;
+                message =TB_AviePotBet.Text + " pays " + cut2 +"t for 1 Full card";
+                DapiSpeak(ref message, 5000);
             } else {
-                String cutt = TB_AviePotBet.Text + " pays " + cut2 + "t for " + NUD_AddBetPotCards.Value + " Full cards";
-                DapiSpeak(ref cutt, 5000);
+                String message = TB_AviePotBet.Text + " pays " + cut2 + "t for " + NUD_AddBetPotCards.Value + " Full cards";
+                DapiSpeak(ref message, 5000);
             }
             if (cut2 != cut) {
                 NUD_PotTokenAmount.Value = (cut - cut2);
@@ -269,18 +269,18 @@ public partial class Form1 : System.Windows.Forms.Form {
             TB_AviePotBet.Text = "Your Host, '" + HostName + "'";
         if (Label_JPAmount.Text == "")
             Label_JPAmount.Text = Convert.ToString(0);
-        int cut = Convert.ToInt32(Label_JPAmount.Text);
+        int jackpot = Convert.ToInt32(Label_JPAmount.Text);
         // Negative amounts are allowed here and announced as removals from the jackpot.
-        cut = Convert.ToInt32(cut + NUD_PotTokenAmount.Value);
-        Label_JPAmount.Text = cut.ToString();
+        jackpot = Convert.ToInt32(jackpot + NUD_PotTokenAmount.Value);
+        Label_JPAmount.Text = jackpot.ToString();
         if (NUD_PotTokenAmount.Value > 0) {
-            String cutt = TB_AviePotBet.Text + " Donates " + NUD_PotTokenAmount.Value +
+            String message = TB_AviePotBet.Text + " Donates " + NUD_PotTokenAmount.Value +
             "t To the Jackpot, The JackPot is now " + Label_JPAmount.Text + "t";
-            DapiSpeak(ref cutt, 5000);
+            DapiSpeak(ref message, 5000);
         } else if (NUD_PotTokenAmount.Value < 0) {
-                String cutt = TB_AviePotBet.Text + " Has Removed " + -NUD_PotTokenAmount.Value +
+                String message = TB_AviePotBet.Text + " Has Removed " + -NUD_PotTokenAmount.Value +
             "t From the Jackpot, Making it now " + Label_JPAmount.Text + "t";
-                DapiSpeak(ref cutt, 5000);
+                DapiSpeak(ref message, 5000);
             }
         // If the same payer still has tokens, the rest of the donation is left over. Otherwise
         // everything is cleared.
@@ -307,8 +307,8 @@ public partial class Form1 : System.Windows.Forms.Form {
 			if (Operators.ConditionalCompareObjectEqual(Prizearray[1].Text, MakeNumber(Prizearray[1].Text), false)) {
 				if (Operators.ConditionalCompareObjectEqual(Label_JPAmount.Text, MakeNumber(Label_JPAmount.Text), false)) {
 					_potLabelStartTime = DateAndTime.Now;
-					string lll = "The Jackpot is - " + Label_JPAmount.Text + "t";
-					DapiSpeak(ref lll, 5000);
+					string jackpotMessage = "The Jackpot is - " + Label_JPAmount.Text + "t";
+					DapiSpeak(ref jackpotMessage, 5000);
 					// This waits until interval milliseconds have passed since speaking so the
 					// chat lines are spaced out; the UI blocks during the wait.
 					do
@@ -324,16 +324,16 @@ public partial class Form1 : System.Windows.Forms.Form {
 					while ((_potLabelNow - _potLabelStartTime).TotalMilliseconds < interval);
 				}
 				_potLabelStartTime = DateAndTime.Now;
-				string pott = "The Pot Is - " + Prizearray[1].Text + "t";
-				DapiSpeak(ref pott, 5000);
+				string potMessage = "The Pot Is - " + Prizearray[1].Text + "t";
+				DapiSpeak(ref potMessage, 5000);
 				do
 					_potLabelNow = DateAndTime.Now;
                 while ((_potLabelNow - _potLabelStartTime).TotalMilliseconds < interval);
             } else {
                 if (Operators.ConditionalCompareObjectEqual(Label_JPAmount.Text, MakeNumber(Label_JPAmount.Text), false)) {
                     _potLabelStartTime = DateAndTime.Now;
-                    String cut = "The Jackpot was not won this round";
-                    DapiSpeak(ref cut, 5000);
+                    String jackpotMessage = "The Jackpot was not won this round";
+                    DapiSpeak(ref jackpotMessage, 5000);
                     do
                         _potLabelNow = DateAndTime.Now;
                     while ((_potLabelNow - _potLabelStartTime).TotalMilliseconds < interval);
@@ -402,8 +402,8 @@ public partial class Form1 : System.Windows.Forms.Form {
             BetName.SetValue(null, i);
             BetType.SetValue(null, i);
             ShowPotBets();
-            String scut = t + "'s bets have been removed";
-            DapiSpeak(ref scut, 5000);
+            String message = t + "'s bets have been removed";
+            DapiSpeak(ref message, 5000);
         }
     }
 

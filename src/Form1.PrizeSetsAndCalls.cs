@@ -380,7 +380,7 @@ namespace BingoHost
 			int pi;
 			int pind;
 			int pcardno;
-			int calendar;
+			int number;
 			int prizeno;
 			string isgood;
 			string othersay;
@@ -422,8 +422,8 @@ namespace BingoHost
 							// A card is 25 two-digit numbers. 99 marks the free cell and always
 							// counts as hit, so bingobuild becomes a 25-character string of 1s and
 							// 0s.
-							calendar = Convert.ToInt32(Strings.Mid(PlayerCards.GetValue(pcardno).ToString(), 1 + pi * 2, 2));
-							if(LB_CalledNumbers.Items.IndexOf(calendar) > -1 || calendar == 99) {
+							number = Convert.ToInt32(Strings.Mid(PlayerCards.GetValue(pcardno).ToString(), 1 + pi * 2, 2));
+							if(LB_CalledNumbers.Items.IndexOf(number) > -1 || number == 99) {
 								bingobuild = bingobuild + "1";
 							} else {
 								bingobuild = bingobuild + "0";
@@ -440,10 +440,10 @@ namespace BingoHost
 					GB_PlayerCard.Text = sname;
 					bingobuild = PlayerCards.GetValue(pcardno).ToString();
 					for(pi = 0; pi <= 24; pi++) {
-						calendar = Convert.ToInt32(Strings.Mid(bingobuild, 1 + pi * 2, 2));
-						if(calendar != 99) {
-							PlayerLabelArray[pi + 1].Text = Convert.ToString(calendar);
-							if(LB_CalledNumbers.Items.IndexOf(calendar) > -1) {
+						number = Convert.ToInt32(Strings.Mid(bingobuild, 1 + pi * 2, 2));
+						if(number != 99) {
+							PlayerLabelArray[pi + 1].Text = Convert.ToString(number);
+							if(LB_CalledNumbers.Items.IndexOf(number) > -1) {
 								PlayerLabelArray[pi + 1].BackColor = Color.Yellow;
 							} else {
 								PlayerLabelArray[pi + 1].BackColor = Color.White;
@@ -612,8 +612,8 @@ namespace BingoHost
 			DateTime timestamp;
 			DateTime currenttime;
 			int i;
-			int winner;
-			int totalcards;
+			int cardCount;
+			int lastIndex;
 			string check_out_ok;
 			check_out_ok = Convert.ToString(true);
 			if(!DapiIsVZThere()) {
@@ -628,28 +628,28 @@ namespace BingoHost
 					currenttime = DateAndTime.Now;
 					diff = currenttime.Subtract(timestamp);
 				}
-				winner = 1;
+				cardCount = 1;
 				int start = 0;
 				// LB_Players is expected to list each card under its owner's name with duplicates
 				// adjacent, so runs of equal names count cards. For example, A, A, B with a limit
 				// of 1 reports A with 2 cards.
-				totalcards = LB_Players.Items.Count - 1;
-				for(i = start; i <= totalcards; i++) {
+				lastIndex = LB_Players.Items.Count - 1;
+				for(i = start; i <= lastIndex; i++) {
 					// The last item has no neighbour to compare, so its run is closed here.
 					if(i != LB_Players.Items.Count - 1) {
 						if(LB_Players.Items[i].Equals(LB_Players.Items[i + 1]) == true) {
-							winner += 1;
+							cardCount += 1;
 						} else {
-							if(winner > NUD_CardLimit.Value) {
-								thesay = LB_Players.Items[i] + " - " + winner.ToString() + " Cards - (*** Over the Limit ***)";
+							if(cardCount > NUD_CardLimit.Value) {
+								thesay = LB_Players.Items[i] + " - " + cardCount.ToString() + " Cards - (*** Over the Limit ***)";
 								DapiSpeak(ref thesay, 5000);
 								check_out_ok = Convert.ToString(false);
 							}
-							winner = 1;
+							cardCount = 1;
 						}
 					} else {
-						if(winner > NUD_CardLimit.Value) {
-							thesay = LB_Players.Items[i] + " - " + winner.ToString() + " Cards - (*** Over the Limit ***)";
+						if(cardCount > NUD_CardLimit.Value) {
+							thesay = LB_Players.Items[i] + " - " + cardCount.ToString() + " Cards - (*** Over the Limit ***)";
 							DapiSpeak(ref thesay, 5000);
 							check_out_ok = Convert.ToString(false);
 						}

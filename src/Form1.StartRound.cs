@@ -253,7 +253,7 @@ namespace BingoHost
 				return null;
 			}
 			string emptyBuffer;
-			int Timex = 0;
+			int timedOut = 0;
 			HostName = "Unknown";
 
 			i = CB_JPGame.Items.IndexOf(JackPotGame);
@@ -362,18 +362,18 @@ namespace BingoHost
 			_hostStartTime = DateAndTime.Now;
 			_hostNow = DateAndTime.Now;
 			t = _hostNow.Subtract(_hostStartTime);
-			while (string.Compare(HostName, "Unknown") == 0 && Timex == 0 && t.TotalSeconds < 10)
+			while (string.Compare(HostName, "Unknown") == 0 && timedOut == 0 && t.TotalSeconds < 10)
 			{
 				RTB_Temp.Clear();
 				emptyBuffer = new string('\0', 32678);
 				string buffer = emptyBuffer;
 				RTB_Temp.Text = DapiGetText(ref buffer, Strings.Len(emptyBuffer), 5000);
-				while (RTB_Temp.TextLength < 5 && Timex == 0)
+				while (RTB_Temp.TextLength < 5 && timedOut == 0)
 				{
 					if (! DapiIsVZThere())
 					{
 						Interaction.MsgBox("VZones is not running", MsgBoxStyle.OkOnly);
-						Timex = 1;
+						timedOut = 1;
 					}
 					else
 					{
@@ -384,10 +384,10 @@ namespace BingoHost
 					t = _hostNow.Subtract(_hostStartTime);
 					if (t.TotalSeconds > 10)
 					{
-						Timex = 1;
+						timedOut = 1;
 					}
 				}
-				if (Timex == 0)
+				if (timedOut == 0)
 				{
 					// The client's last line may have no line break after it, which the parsing below looks for
 					if (!RTB_Temp.Text.EndsWith("\n")) RTB_Temp.AppendText("\n");
@@ -421,7 +421,7 @@ namespace BingoHost
 				_hostNow = DateAndTime.Now;
 				t = _hostNow.Subtract(_hostStartTime);
 			}
-			if (Timex == 0 && !(string.Compare(HostName, "Unknown") == 0))
+			if (timedOut == 0 && !(string.Compare(HostName, "Unknown") == 0))
 			{
 				if (Recover == 1)
 				{
