@@ -33,7 +33,7 @@ namespace BingoHost
 			for (int i = 1; i <= imax2; i++)
 			{
 				GB_EditGames.Controls.Add(GameEditArray[i]);
-				GameEditArray[i].Click += GameEditArrayArray_Click;
+				GameEditArray[i].Click += GameEditArray_Click;
 			}
 
 			GB_FreeMode.BringToFront();
@@ -293,7 +293,7 @@ namespace BingoHost
 		/// <summary>
 		/// Toggles one game pattern cell between white and dark gray when clicked.
 		/// </summary>
-		private void GameEditArrayArray_Click(Object sender, System.EventArgs e)
+		private void GameEditArray_Click(Object sender, System.EventArgs e)
 		{
 			int index;
 			// The name suffix after the first 14 characters is the cell number, so
