@@ -20,9 +20,9 @@ namespace BingoHost
 			{
 				Label_JPAmount.Text = 0.ToString();
 			}
-			int b = Conversions.ToInteger(Label_JPAmount.Text);
-			b = Convert.ToInt32(decimal.Add(new decimal(b), NUD_Amount.Value));
-			Label_JPAmount.Text = Conversions.ToString(b);
+			int jackpot = Conversions.ToInteger(Label_JPAmount.Text);
+			jackpot = Convert.ToInt32(decimal.Add(new decimal(jackpot), NUD_Amount.Value));
+			Label_JPAmount.Text = Conversions.ToString(jackpot);
 			if (decimal.Compare(NUD_Amount.Value, 0) > 0)
 			{
 				string message = TB_AvieName.Text + " Donates " + NUD_Amount.Value + "t To the Jackpot, The JackPot is now " + Label_JPAmount.Text + "t";
@@ -468,12 +468,12 @@ namespace BingoHost
 		}
 		private void NUD_AddBetPotCards_ValueChanged(object sender, System.EventArgs e)
 		{
-			int a;
-			int b = Convert.ToInt32(NUD_PotTokenAmount.Value);
-			a = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(NUD_PotBetAmount.Value, NUD_PotJPpercard.Value)));
-			Label_PotHalf.Text = a.ToString();
+			int cost;
+			int tokens = Convert.ToInt32(NUD_PotTokenAmount.Value);
+			cost = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(NUD_PotBetAmount.Value, NUD_PotJPpercard.Value)));
+			Label_PotHalf.Text = cost.ToString();
 
-			if (b < a)
+			if (tokens < cost)
 			{
 				Button_AddPotHalf.Enabled = false;
 			}
@@ -481,10 +481,10 @@ namespace BingoHost
 			{
 				Button_AddPotHalf.Enabled = true;
 			}
-			a = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(decimal.Multiply(NUD_PotBetAmount.Value, 2), NUD_PotJPpercard.Value)));
-			Label_PotFull.Text = a.ToString();
+			cost = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(decimal.Multiply(NUD_PotBetAmount.Value, 2), NUD_PotJPpercard.Value)));
+			Label_PotFull.Text = cost.ToString();
 
-			if (b < a)
+			if (tokens < cost)
 			{
 				Button_AddPotFull.Enabled = false;
 			}
@@ -495,12 +495,12 @@ namespace BingoHost
 		}
 		private void NUD_AddBetPotCards_Leave(object sender, System.EventArgs e)
 		{
-			int a;
-			int b = Convert.ToInt32(NUD_PotTokenAmount.Value);
-			a = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(NUD_PotBetAmount.Value, NUD_PotJPpercard.Value)));
-			Label_PotHalf.Text = a.ToString();
+			int cost;
+			int tokens = Convert.ToInt32(NUD_PotTokenAmount.Value);
+			cost = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(NUD_PotBetAmount.Value, NUD_PotJPpercard.Value)));
+			Label_PotHalf.Text = cost.ToString();
 
-			if (b < a)
+			if (tokens < cost)
 			{
 				Button_AddPotHalf.Enabled = false;
 			}
@@ -508,10 +508,10 @@ namespace BingoHost
 			{
 				Button_AddPotHalf.Enabled = true;
 			}
-			a = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(decimal.Multiply(NUD_PotBetAmount.Value, 2), NUD_PotJPpercard.Value)));
-			Label_PotFull.Text = a.ToString();
+			cost = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(decimal.Multiply(NUD_PotBetAmount.Value, 2), NUD_PotJPpercard.Value)));
+			Label_PotFull.Text = cost.ToString();
 
-			if (b < a)
+			if (tokens < cost)
 			{
 				Button_AddPotFull.Enabled = false;
 			}
@@ -522,11 +522,11 @@ namespace BingoHost
 		}
 		private void NUD_PotTokenAmount_ValueChanged(object sender, System.EventArgs e)
 		{
-			int a;
-			int b = Convert.ToInt32(NUD_PotTokenAmount.Value);
-			a = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(NUD_PotBetAmount.Value, NUD_PotJPpercard.Value)));
+			int cost;
+			int tokens = Convert.ToInt32(NUD_PotTokenAmount.Value);
+			cost = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(NUD_PotBetAmount.Value, NUD_PotJPpercard.Value)));
 
-			if (b < a)
+			if (tokens < cost)
 			{
 				Button_AddPotHalf.Enabled = false;
 			}
@@ -534,9 +534,9 @@ namespace BingoHost
 			{
 				Button_AddPotHalf.Enabled = true;
 			}
-			a = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(decimal.Multiply(NUD_PotBetAmount.Value, 2), NUD_PotJPpercard.Value)));
+			cost = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(decimal.Multiply(NUD_PotBetAmount.Value, 2), NUD_PotJPpercard.Value)));
 
-			if (b < a)
+			if (tokens < cost)
 			{
 				Button_AddPotFull.Enabled = false;
 			}
@@ -547,11 +547,11 @@ namespace BingoHost
 		}
 		private void NUD_PotTokenAmount_Leave(object sender, System.EventArgs e)
 		{
-			int a;
-			int b = Convert.ToInt32(NUD_PotTokenAmount.Value);
-			a = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(NUD_PotBetAmount.Value, NUD_PotJPpercard.Value)));
+			int cost;
+			int tokens = Convert.ToInt32(NUD_PotTokenAmount.Value);
+			cost = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(NUD_PotBetAmount.Value, NUD_PotJPpercard.Value)));
 
-			if (b < a)
+			if (tokens < cost)
 			{
 				Button_AddPotHalf.Enabled = false;
 			}
@@ -559,9 +559,9 @@ namespace BingoHost
 			{
 				Button_AddPotHalf.Enabled = true;
 			}
-			a = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(decimal.Multiply(NUD_PotBetAmount.Value, 2), NUD_PotJPpercard.Value)));
+			cost = Convert.ToInt32(decimal.Multiply(NUD_AddBetPotCards.Value, decimal.Add(decimal.Multiply(NUD_PotBetAmount.Value, 2), NUD_PotJPpercard.Value)));
 
-			if (b < a)
+			if (tokens < cost)
 			{
 				Button_AddPotFull.Enabled = false;
 			}
